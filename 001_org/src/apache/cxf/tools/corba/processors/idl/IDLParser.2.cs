@@ -1,0 +1,605 @@
+namespace org.apache.cxf.tools.corba.processors.idl
+{
+	using BitSet = antlr.collections.impl.BitSet;
+
+	public sealed partial class IDLParser : antlr.LLkParser, IDLTokenTypes
+	{
+		/// <summary>
+		/// Parses a single token 50 as a leaf node. Every rule here leaves its subtree in returnAST
+		/// for the caller to pick up.
+		/// </summary>
+		public void boolean_type()
+		{
+			// Cleared first, so a caller never reads a subtree left over from an earlier rule if
+			// this one fails.
+			this.returnAST = null;
+			antlr.ASTPair ast = new antlr.ASTPair();
+			antlr.collections.AST boolean_type_AST = null;
+			antlr.collections.AST tmp466_AST = null;
+			try
+			{
+				tmp466_AST = this.astFactory.create(this.LT(1));
+				this.astFactory.addASTChild(ast, tmp466_AST);
+				this.match(50);
+				boolean_type_AST = ast.root;
+			}
+			catch (antlr.RecognitionException exception)
+			{
+				// While a syntactic predicate is guessing, the error has to reach the predicate so
+				// that the alternative is rejected. Reporting and recovering here would make the
+				// guess look successful.
+				if (this.inputState.guessing != 0)
+				{
+					throw;
+				}
+				this.reportError(exception);
+				// Consuming one token before resynchronising means every error moves the input
+				// forward, so recovery cannot loop on the same token.
+				this.consume();
+				// Skips to a token in this rule's follow set so the calling rule can carry on. The
+				// subtree stays null, and that null is what returnAST gets.
+				this.consumeUntil(_tokenSet_35);
+			}
+			this.returnAST = boolean_type_AST;
+		}
+
+		public void fixed_pt_const_type()
+		{
+			this.returnAST = null;
+			antlr.ASTPair ast = new antlr.ASTPair();
+			antlr.collections.AST fixed_pt_const_type_AST = null;
+			antlr.collections.AST tmp467_AST = null;
+			try
+			{
+				tmp467_AST = this.astFactory.create(this.LT(1));
+				this.astFactory.addASTChild(ast, tmp467_AST);
+				this.match(74);
+				fixed_pt_const_type_AST = ast.root;
+			}
+			catch (antlr.RecognitionException exception)
+			{
+				if (this.inputState.guessing != 0)
+				{
+					throw;
+				}
+				this.reportError(exception);
+				this.consume();
+				this.consumeUntil(_tokenSet_31);
+			}
+			this.returnAST = fixed_pt_const_type_AST;
+		}
+
+		public void octet_type()
+		{
+			this.returnAST = null;
+			antlr.ASTPair ast = new antlr.ASTPair();
+			antlr.collections.AST octet_type_AST = null;
+			antlr.collections.AST tmp468_AST = null;
+			try
+			{
+				tmp468_AST = this.astFactory.create(this.LT(1));
+				this.astFactory.addASTChild(ast, tmp468_AST);
+				this.match(51);
+				octet_type_AST = ast.root;
+			}
+			catch (antlr.RecognitionException exception)
+			{
+				if (this.inputState.guessing != 0)
+				{
+					throw;
+				}
+				this.reportError(exception);
+				this.consume();
+				this.consumeUntil(_tokenSet_36);
+			}
+			this.returnAST = octet_type_AST;
+		}
+
+		/// <summary>
+		/// Dispatches on one token: 45 or 46 starts a signed type and 47 starts an unsigned one.
+		/// </summary>
+		public void integer_type()
+		{
+			this.returnAST = null;
+			antlr.ASTPair ast = new antlr.ASTPair();
+			antlr.collections.AST integer_type_AST = null;
+			try
+			{
+				switch (this.LA(1))
+				{
+				case 45:
+				case 46:
+				{
+					this.signed_int();
+					this.astFactory.addASTChild(ast, this.returnAST);
+					integer_type_AST = ast.root;
+					break;
+				}
+				case 47:
+				{
+					this.unsigned_int();
+					this.astFactory.addASTChild(ast, this.returnAST);
+					integer_type_AST = ast.root;
+					break;
+				}
+				default:
+				{
+					throw new antlr.NoViableAltException(this.LT(1), this.getFilename());
+				}
+				}
+			}
+			catch (antlr.RecognitionException exception)
+			{
+				if (this.inputState.guessing != 0)
+				{
+					throw;
+				}
+				this.reportError(exception);
+				this.consume();
+				this.consumeUntil(_tokenSet_35);
+			}
+			this.returnAST = integer_type_AST;
+		}
+
+		public void floating_pt_type()
+		{
+			this.returnAST = null;
+			antlr.ASTPair ast = new antlr.ASTPair();
+			antlr.collections.AST floating_pt_type_AST = null;
+			antlr.collections.AST tmp469_AST = null;
+			antlr.collections.AST tmp470_AST = null;
+			antlr.collections.AST tmp471_AST = null;
+			antlr.collections.AST tmp472_AST = null;
+			try
+			{
+				switch (this.LA(1))
+				{
+				// Tokens 43 and 44 alone become leaf nodes. Token 45 followed by 44 becomes one
+				// subtree with 45 as its root and 44 as its child.
+				case 43:
+				{
+					tmp469_AST = this.astFactory.create(this.LT(1));
+					this.astFactory.addASTChild(ast, tmp469_AST);
+					this.match(43);
+					floating_pt_type_AST = ast.root;
+					break;
+				}
+				case 44:
+				{
+					tmp470_AST = this.astFactory.create(this.LT(1));
+					this.astFactory.addASTChild(ast, tmp470_AST);
+					this.match(44);
+					floating_pt_type_AST = ast.root;
+					break;
+				}
+				case 45:
+				{
+					tmp471_AST = this.astFactory.create(this.LT(1));
+					this.astFactory.makeASTRoot(ast, tmp471_AST);
+					this.match(45);
+					tmp472_AST = this.astFactory.create(this.LT(1));
+					this.astFactory.addASTChild(ast, tmp472_AST);
+					this.match(44);
+					floating_pt_type_AST = ast.root;
+					break;
+				}
+				default:
+				{
+					throw new antlr.NoViableAltException(this.LT(1), this.getFilename());
+				}
+				}
+			}
+			catch (antlr.RecognitionException exception)
+			{
+				if (this.inputState.guessing != 0)
+				{
+					throw;
+				}
+				this.reportError(exception);
+				this.consume();
+				this.consumeUntil(_tokenSet_36);
+			}
+			this.returnAST = floating_pt_type_AST;
+		}
+
+		/// <summary>
+		/// The lowest-precedence level of the constant-expression chain: or, xor, and, shift, add,
+		/// mult, unary. Each level calls the next tighter one for its operands.
+		/// </summary>
+		public void or_expr()
+		{
+			this.returnAST = null;
+			antlr.ASTPair ast = new antlr.ASTPair();
+			antlr.collections.AST or_expr_AST = null;
+			antlr.collections.AST tmp473_AST = null;
+			try
+			{
+				this.xor_expr();
+				this.astFactory.addASTChild(ast, this.returnAST);
+				// Making each operator the root of the tree built so far makes the operators
+				// left-associative. For example, a | b | c gives (| (| a b) c).
+				while (this.LA(1) == 28)
+				{
+					tmp473_AST = this.astFactory.create(this.LT(1));
+					this.astFactory.makeASTRoot(ast, tmp473_AST);
+					this.match(28);
+					this.xor_expr();
+					this.astFactory.addASTChild(ast, this.returnAST);
+				}
+				or_expr_AST = ast.root;
+			}
+			catch (antlr.RecognitionException exception)
+			{
+				if (this.inputState.guessing != 0)
+				{
+					throw;
+				}
+				this.reportError(exception);
+				this.consume();
+				this.consumeUntil(_tokenSet_34);
+			}
+			this.returnAST = or_expr_AST;
+		}
+
+		/// <summary>
+		/// Both longer forms start with token 45, so two tokens of lookahead are needed. A 45
+		/// followed by a token in _tokenSet_35 goes to signed_long_int, and a 45 followed by
+		/// another 45 goes to signed_longlong_int.
+		/// </summary>
+		public void signed_int()
+		{
+			this.returnAST = null;
+			antlr.ASTPair ast = new antlr.ASTPair();
+			antlr.collections.AST signed_int_AST = null;
+			try
+			{
+				if (this.LA(1) == 46)
+				{
+					this.signed_short_int();
+					this.astFactory.addASTChild(ast, this.returnAST);
+					signed_int_AST = ast.root;
+				}
+				else if (this.LA(1) == 45 && _tokenSet_35.member(this.LA(2)))
+				{
+					this.signed_long_int();
+					this.astFactory.addASTChild(ast, this.returnAST);
+					signed_int_AST = ast.root;
+				}
+				else
+				{
+					// Anything that is not 45 45 at this point has no viable alternative.
+					if (this.LA(1) != 45 || this.LA(2) != 45)
+					{
+						throw new antlr.NoViableAltException(this.LT(1), this.getFilename());
+					}
+					this.signed_longlong_int();
+					this.astFactory.addASTChild(ast, this.returnAST);
+					signed_int_AST = ast.root;
+				}
+			}
+			catch (antlr.RecognitionException exception)
+			{
+				if (this.inputState.guessing != 0)
+				{
+					throw;
+				}
+				this.reportError(exception);
+				this.consume();
+				this.consumeUntil(_tokenSet_35);
+			}
+			this.returnAST = signed_int_AST;
+		}
+
+		/// <summary>
+		/// Same split as signed_int, but shifted by one token after the leading 47. Telling long
+		/// apart from long long therefore takes three tokens of lookahead.
+		/// </summary>
+		public void unsigned_int()
+		{
+			this.returnAST = null;
+			antlr.ASTPair ast = new antlr.ASTPair();
+			antlr.collections.AST unsigned_int_AST = null;
+			try
+			{
+				if (this.LA(1) == 47 && this.LA(2) == 46)
+				{
+					this.unsigned_short_int();
+					this.astFactory.addASTChild(ast, this.returnAST);
+					unsigned_int_AST = ast.root;
+				}
+				else if (this.LA(1) == 47 && this.LA(2) == 45 && _tokenSet_35.member(this.LA(3)))
+				{
+					this.unsigned_long_int();
+					this.astFactory.addASTChild(ast, this.returnAST);
+					unsigned_int_AST = ast.root;
+				}
+				else
+				{
+					if (this.LA(1) != 47 || this.LA(2) != 45 || this.LA(3) != 45)
+					{
+						throw new antlr.NoViableAltException(this.LT(1), this.getFilename());
+					}
+					this.unsigned_longlong_int();
+					this.astFactory.addASTChild(ast, this.returnAST);
+					unsigned_int_AST = ast.root;
+				}
+			}
+			catch (antlr.RecognitionException exception)
+			{
+				if (this.inputState.guessing != 0)
+				{
+					throw;
+				}
+				this.reportError(exception);
+				this.consume();
+				this.consumeUntil(_tokenSet_35);
+			}
+			this.returnAST = unsigned_int_AST;
+		}
+
+		/// <summary>
+		/// Parses a full constant expression. Recovery resynchronises on _tokenSet_43, which
+		/// differs from the set const_exp's own sub-rules use.
+		/// </summary>
+		public void positive_int_const()
+		{
+			this.returnAST = null;
+			antlr.ASTPair ast = new antlr.ASTPair();
+			antlr.collections.AST positive_int_const_AST = null;
+			try
+			{
+				this.const_exp();
+				this.astFactory.addASTChild(ast, this.returnAST);
+				positive_int_const_AST = ast.root;
+			}
+			catch (antlr.RecognitionException exception)
+			{
+				if (this.inputState.guessing != 0)
+				{
+					throw;
+				}
+				this.reportError(exception);
+				this.consume();
+				this.consumeUntil(_tokenSet_43);
+			}
+			this.returnAST = positive_int_const_AST;
+		}
+
+		public void xor_expr()
+		{
+			this.returnAST = null;
+			antlr.ASTPair ast = new antlr.ASTPair();
+			antlr.collections.AST xor_expr_AST = null;
+			antlr.collections.AST tmp474_AST = null;
+			try
+			{
+				this.and_expr();
+				this.astFactory.addASTChild(ast, this.returnAST);
+				while (this.LA(1) == 29)
+				{
+					tmp474_AST = this.astFactory.create(this.LT(1));
+					this.astFactory.makeASTRoot(ast, tmp474_AST);
+					this.match(29);
+					this.and_expr();
+					this.astFactory.addASTChild(ast, this.returnAST);
+				}
+				xor_expr_AST = ast.root;
+			}
+			catch (antlr.RecognitionException exception)
+			{
+				if (this.inputState.guessing != 0)
+				{
+					throw;
+				}
+				this.reportError(exception);
+				this.consume();
+				this.consumeUntil(_tokenSet_37);
+			}
+			this.returnAST = xor_expr_AST;
+		}
+
+		public void and_expr()
+		{
+			this.returnAST = null;
+			antlr.ASTPair ast = new antlr.ASTPair();
+			antlr.collections.AST and_expr_AST = null;
+			antlr.collections.AST tmp475_AST = null;
+			try
+			{
+				this.shift_expr();
+				this.astFactory.addASTChild(ast, this.returnAST);
+				while (this.LA(1) == 30)
+				{
+					tmp475_AST = this.astFactory.create(this.LT(1));
+					this.astFactory.makeASTRoot(ast, tmp475_AST);
+					this.match(30);
+					this.shift_expr();
+					this.astFactory.addASTChild(ast, this.returnAST);
+				}
+				and_expr_AST = ast.root;
+			}
+			catch (antlr.RecognitionException exception)
+			{
+				if (this.inputState.guessing != 0)
+				{
+					throw;
+				}
+				this.reportError(exception);
+				this.consume();
+				this.consumeUntil(_tokenSet_38);
+			}
+			this.returnAST = and_expr_AST;
+		}
+
+		public void shift_expr()
+		{
+			this.returnAST = null;
+			antlr.ASTPair ast = new antlr.ASTPair();
+			antlr.collections.AST shift_expr_AST = null;
+			antlr.collections.AST tmp476_AST = null;
+			antlr.collections.AST tmp477_AST = null;
+			try
+			{
+				this.add_expr();
+				this.astFactory.addASTChild(ast, this.returnAST);
+				// Tokens 31 and 32 share one precedence level, so mixed shifts group left to
+				// right.
+				while (this.LA(1) == 31 || this.LA(1) == 32)
+				{
+					switch (this.LA(1))
+					{
+					case 31:
+					{
+						tmp476_AST = this.astFactory.create(this.LT(1));
+						this.astFactory.makeASTRoot(ast, tmp476_AST);
+						this.match(31);
+						break;
+					}
+					case 32:
+					{
+						tmp477_AST = this.astFactory.create(this.LT(1));
+						this.astFactory.makeASTRoot(ast, tmp477_AST);
+						this.match(32);
+						break;
+					}
+					default:
+					{
+						throw new antlr.NoViableAltException(this.LT(1), this.getFilename());
+					}
+					}
+					this.add_expr();
+					this.astFactory.addASTChild(ast, this.returnAST);
+				}
+				shift_expr_AST = ast.root;
+			}
+			catch (antlr.RecognitionException exception)
+			{
+				if (this.inputState.guessing != 0)
+				{
+					throw;
+				}
+				this.reportError(exception);
+				this.consume();
+				this.consumeUntil(_tokenSet_39);
+			}
+			this.returnAST = shift_expr_AST;
+		}
+
+		public void add_expr()
+		{
+			this.returnAST = null;
+			antlr.ASTPair ast = new antlr.ASTPair();
+			antlr.collections.AST add_expr_AST = null;
+			antlr.collections.AST tmp478_AST = null;
+			antlr.collections.AST tmp479_AST = null;
+			try
+			{
+				this.mult_expr();
+				this.astFactory.addASTChild(ast, this.returnAST);
+				// For example, 1 + 2 - 3 parses as (- (+ 1 2) 3), with tokens 33 and 34 at equal
+				// precedence.
+				while (this.LA(1) == 33 || this.LA(1) == 34)
+				{
+					switch (this.LA(1))
+					{
+					case 33:
+					{
+						tmp478_AST = this.astFactory.create(this.LT(1));
+						this.astFactory.makeASTRoot(ast, tmp478_AST);
+						this.match(33);
+						break;
+					}
+					case 34:
+					{
+						tmp479_AST = this.astFactory.create(this.LT(1));
+						this.astFactory.makeASTRoot(ast, tmp479_AST);
+						this.match(34);
+						break;
+					}
+					default:
+					{
+						throw new antlr.NoViableAltException(this.LT(1), this.getFilename());
+					}
+					}
+					this.mult_expr();
+					this.astFactory.addASTChild(ast, this.returnAST);
+				}
+				add_expr_AST = ast.root;
+			}
+			catch (antlr.RecognitionException exception)
+			{
+				if (this.inputState.guessing != 0)
+				{
+					throw;
+				}
+				this.reportError(exception);
+				this.consume();
+				this.consumeUntil(_tokenSet_40);
+			}
+			this.returnAST = add_expr_AST;
+		}
+
+		public void mult_expr()
+		{
+			this.returnAST = null;
+			antlr.ASTPair ast = new antlr.ASTPair();
+			antlr.collections.AST mult_expr_AST = null;
+			antlr.collections.AST tmp480_AST = null;
+			antlr.collections.AST tmp481_AST = null;
+			antlr.collections.AST tmp482_AST = null;
+			try
+			{
+				this.unary_expr();
+				this.astFactory.addASTChild(ast, this.returnAST);
+				// The range test depends on tokens 35, 36 and 37 being consecutive numbers. If
+				// they were renumbered, this test and the switch would both need to change.
+				while (this.LA(1) >= 35 && this.LA(1) <= 37)
+				{
+					switch (this.LA(1))
+					{
+					case 35:
+					{
+						tmp480_AST = this.astFactory.create(this.LT(1));
+						this.astFactory.makeASTRoot(ast, tmp480_AST);
+						this.match(35);
+						break;
+					}
+					case 36:
+					{
+						tmp481_AST = this.astFactory.create(this.LT(1));
+						this.astFactory.makeASTRoot(ast, tmp481_AST);
+						this.match(36);
+						break;
+					}
+					case 37:
+					{
+						tmp482_AST = this.astFactory.create(this.LT(1));
+						this.astFactory.makeASTRoot(ast, tmp482_AST);
+						this.match(37);
+						break;
+					}
+					default:
+					{
+						throw new antlr.NoViableAltException(this.LT(1), this.getFilename());
+					}
+					}
+					this.unary_expr();
+					this.astFactory.addASTChild(ast, this.returnAST);
+				}
+				mult_expr_AST = ast.root;
+			}
+			catch (antlr.RecognitionException exception)
+			{
+				if (this.inputState.guessing != 0)
+				{
+					throw;
+				}
+				this.reportError(exception);
+				this.consume();
+				this.consumeUntil(_tokenSet_41);
+			}
+			this.returnAST = mult_expr_AST;
+		}
+	}
+
+}

@@ -1,0 +1,714 @@
+namespace org.apache.cxf.tools.corba.processors.idl
+{
+	using antlr;
+	using antlr.collections;
+	
+	public sealed partial class IDLParser : antlr.LLkParser, IDLTokenTypes
+	{
+		// "context"
+		// LPAREN
+		// RPAREN
+		public void  context_expr() //throws RecognitionException, TokenStreamException
+		{
+			// Callers read returnAST right after each sub-rule call, so it is cleared first to
+			// keep a stale tree from an earlier rule from being attached.
+			returnAST = null;
+			antlr.ASTPair currentAST = new antlr.ASTPair();
+			antlr.collections.AST context_expr_AST = null;
+			antlr.collections.AST tmp182_AST = null;
+			try
+			{
+				tmp182_AST = astFactory.create(LT(1));
+				// The keyword token becomes the root; the string list is attached beneath it.
+				astFactory.makeASTRoot(currentAST, tmp182_AST);
+				match(73);
+				match(23);
+				string_literal_list();
+				astFactory.addASTChild(currentAST, returnAST);
+				match(24);
+				context_expr_AST = (AST)currentAST.root;
+			}
+			catch (antlr.RecognitionException ex)
+			{
+				// During a syntactic-predicate guess the error is rethrown instead of reported, so
+				// the enclosing guess fails and the caller tries another alternative; reporting
+				// here would log errors for input that later parses another way.
+				if (0 == inputState.guessing)
+				{
+					reportError(ex);
+					// One token is consumed before skipping so recovery always moves forward, even
+					// when the offending token is itself in the follow set; without it the parser
+					// could loop on the same token.
+					consume();
+					// Recovery skips to tokens that may legally follow this rule, so the caller
+					// can carry on after the bad clause.
+					consumeUntil(_tokenSet_10);
+				}
+				else
+				{
+					throw;
+				}
+			}
+			// After a recovered error context_expr_AST is still null, so the caller receives no
+			// tree for this clause.
+			returnAST = context_expr_AST;
+		}
+		
+		// "valuetype"
+		public void  value_header() //throws RecognitionException, TokenStreamException
+		{
+			returnAST = null;
+			antlr.ASTPair currentAST = new antlr.ASTPair();
+			antlr.collections.AST value_header_AST = null;
+			antlr.collections.AST tmp184_AST = null;
+			try
+			{
+				// The keyword is the root, with the identifier and the inheritance clauses as its
+				// children.
+				tmp184_AST = astFactory.create(LT(1));
+				astFactory.makeASTRoot(currentAST, tmp184_AST);
+				match(9);
+				identifier();
+				astFactory.addASTChild(currentAST, returnAST);
+				value_inheritance_spec();
+				astFactory.addASTChild(currentAST, returnAST);
+				value_header_AST = (AST)currentAST.root;
+			}
+			catch (antlr.RecognitionException ex)
+			{
+				if (0 == inputState.guessing)
+				{
+					reportError(ex);
+					consume();
+					consumeUntil(_tokenSet_16);
+				}
+				else
+				{
+					throw;
+				}
+			}
+			returnAST = value_header_AST;
+		}
+		
+		/// <summary>
+		/// Parses one member of a value type body: an export, a state member or an initialiser.
+		/// </summary>
+		public void  value_element() //throws RecognitionException, TokenStreamException
+		{
+			returnAST = null;
+			antlr.ASTPair currentAST = new antlr.ASTPair();
+			antlr.collections.AST value_element_AST = null;
+			try
+			{
+				// One token of lookahead chooses the branch, so these three case groups must stay
+				// disjoint; the state-member and initialiser cases must match the tokens those
+				// rules begin with.
+				switch ( LA(1) )
+				{
+					case 16:
+					case 17:
+					case 26:
+					case 41:
+					case 42:
+					case 43:
+					case 44:
+					case 45:
+					case 46:
+					case 47:
+					case 48:
+					case 49:
+					case 50:
+					case 51:
+					case 52:
+					case 53:
+					case 54:
+					case 55:
+					case 59:
+					case 63:
+					case 64:
+					case 67:
+					case 68:
+					case 69:
+					case 75:
+					case 77:
+					case 78:
+					case 79:
+					case 80:
+					{
+						export();
+						astFactory.addASTChild(currentAST, returnAST);
+						break;
+					}
+					case 20:
+					case 21:
+					{
+						state_member();
+						astFactory.addASTChild(currentAST, returnAST);
+						break;
+					}
+					case 22:
+					{
+						init_dcl();
+						astFactory.addASTChild(currentAST, returnAST);
+						break;
+					}
+					default:
+					{
+						throw new antlr.NoViableAltException(LT(1), getFilename());
+					}
+				}
+				value_element_AST = (AST)currentAST.root;
+			}
+			catch (antlr.RecognitionException ex)
+			{
+				if (0 == inputState.guessing)
+				{
+					reportError(ex);
+					consume();
+					consumeUntil(_tokenSet_24);
+				}
+				else
+				{
+					throw;
+				}
+			}
+			returnAST = value_element_AST;
+		}
+		
+		/// <summary>
+		/// Parses the inheritance clauses and a body that may hold only exports, with no state
+		/// members or initialisers.
+		/// </summary>
+		public void  value_abs_full_dcl() //throws RecognitionException, TokenStreamException
+		{
+			returnAST = null;
+			antlr.ASTPair currentAST = new antlr.ASTPair();
+			antlr.collections.AST value_abs_full_dcl_AST = null;
+			try
+			{
+				value_inheritance_spec();
+				astFactory.addASTChild(currentAST, returnAST);
+				match(12);
+				// The body may be empty; the loop stops at the first token outside _tokenSet_17,
+				// which must then be the closing token.
+				while (_tokenSet_17.member(LA(1)))
+				{
+					export();
+					astFactory.addASTChild(currentAST, returnAST);
+				}
+				match(13);
+				value_abs_full_dcl_AST = (AST)currentAST.root;
+			}
+			catch (antlr.RecognitionException ex)
+			{
+				if (0 == inputState.guessing)
+				{
+					reportError(ex);
+					consume();
+					consumeUntil(_tokenSet_10);
+				}
+				else
+				{
+					throw;
+				}
+			}
+			returnAST = value_abs_full_dcl_AST;
+		}
+		
+		// "public"
+		// "private"
+		public void  state_member() //throws RecognitionException, TokenStreamException
+		{
+			
+			// Unlike the keyword-rooted rules, a state member has no root: visibility, type and
+			// declarators are flat siblings.
+			returnAST = null;
+			antlr.ASTPair currentAST = new antlr.ASTPair();
+			antlr.collections.AST state_member_AST = null;
+			antlr.collections.AST tmp192_AST = null;
+			try
+			{
+				switch ( LA(1) )
+				{
+					case 20: 
+					{
+						tmp192_AST = astFactory.create(LT(1));
+						astFactory.addASTChild(currentAST, tmp192_AST);
+						match(20);
+						break;
+					}
+					case 21: 
+					{
+						tmp192_AST = astFactory.create(LT(1));
+						astFactory.addASTChild(currentAST, tmp192_AST);
+						match(21);
+						break;
+					}
+					default:
+					{
+						throw new antlr.NoViableAltException(LT(1), getFilename());
+					}
+				}
+				type_spec();
+				astFactory.addASTChild(currentAST, returnAST);
+				declarators();
+				astFactory.addASTChild(currentAST, returnAST);
+				match(4);
+				state_member_AST = (AST)currentAST.root;
+			}
+			catch (antlr.RecognitionException ex)
+			{
+				if (0 == inputState.guessing)
+				{
+					reportError(ex);
+					consume();
+					consumeUntil(_tokenSet_24);
+				}
+				else
+				{
+					throw;
+				}
+			}
+			returnAST = state_member_AST;
+		}
+		
+		// "factory"
+		// LPAREN
+		// RPAREN
+		// SEMI
+		public void  init_dcl() //throws RecognitionException, TokenStreamException
+		{
+			// The keyword token is the root; name, parameters and raises clause hang beneath it.
+			returnAST = null;
+			antlr.ASTPair currentAST = new antlr.ASTPair();
+			antlr.collections.AST init_dcl_AST = null;
+			antlr.collections.AST tmp198_AST = null;
+			try
+			{
+				tmp198_AST = astFactory.create(LT(1));
+				astFactory.makeASTRoot(currentAST, tmp198_AST);
+				match(22);
+				identifier();
+				astFactory.addASTChild(currentAST, returnAST);
+				match(23);
+				// The parameter list is optional: the closing token right away means none were
+				// given.
+				switch ( LA(1) )
+				{
+				case 25: 
+					{
+						init_param_decls();
+						astFactory.addASTChild(currentAST, returnAST);
+						break;
+					}
+				case 24: 
+					{
+						break;
+					}
+				default:
+					{
+						throw new antlr.NoViableAltException(LT(1), getFilename());
+					}
+				}
+				match(24);
+				// The raises clause is optional; anything other than it or the terminator is an
+				// error.
+				switch ( LA(1) )
+				{
+				case 72: 
+					{
+						raises_expr();
+						astFactory.addASTChild(currentAST, returnAST);
+						break;
+					}
+				case 4: 
+					{
+						break;
+					}
+				default:
+					{
+						throw new antlr.NoViableAltException(LT(1), getFilename());
+					}
+				}
+				match(4);
+				init_dcl_AST = (AST)currentAST.root;
+			}
+			catch (antlr.RecognitionException ex)
+			{
+				if (0 == inputState.guessing)
+				{
+					reportError(ex);
+					consume();
+					consumeUntil(_tokenSet_24);
+				}
+				else
+				{
+					throw;
+				}
+			}
+			returnAST = init_dcl_AST;
+		}
+		
+		public void  type_spec() //throws RecognitionException, TokenStreamException
+		{
+			returnAST = null;
+			antlr.ASTPair currentAST = new antlr.ASTPair();
+			antlr.collections.AST type_spec_AST = null;
+			try
+			{
+				// This case list must be the union of the lists in simple_type_spec and
+				// constr_type_spec, or a valid type would be rejected here before reaching them.
+				switch ( LA(1) )
+				{
+					case 16:
+					case 17:
+					case 43:
+					case 44:
+					case 45:
+					case 46:
+					case 47:
+					case 48:
+					case 49:
+					case 50:
+					case 51:
+					case 52:
+					case 53:
+					case 60:
+					case 63:
+					case 64:
+					case 74:
+					case 75:
+					{
+						simple_type_spec();
+						astFactory.addASTChild(currentAST, returnAST);
+						// The tree is taken inside each branch; on the error path type_spec_AST
+						// stays null.
+						type_spec_AST = (AST)currentAST.root;
+						break;
+					}
+					case 54:
+					case 55:
+					case 59:
+					{
+						constr_type_spec();
+						astFactory.addASTChild(currentAST, returnAST);
+						type_spec_AST = (AST)currentAST.root;
+						break;
+					}
+					default:
+					{
+						throw new antlr.NoViableAltException(LT(1), getFilename());
+					}
+				}
+			}
+			catch (antlr.RecognitionException ex)
+			{
+				if (0 == inputState.guessing)
+				{
+					reportError(ex);
+					consume();
+					consumeUntil(_tokenSet_23);
+				}
+				else
+				{
+					throw;
+				}
+			}
+			returnAST = type_spec_AST;
+		}
+		
+		public void  simple_type_spec() //throws RecognitionException, TokenStreamException
+		{
+			returnAST = null;
+			antlr.ASTPair currentAST = new antlr.ASTPair();
+			antlr.collections.AST simple_type_spec_AST = null;
+			try
+			{
+				// Primitive types, template types and scoped names are told apart by their first
+				// token alone.
+				switch ( LA(1) )
+				{
+					case 43:
+					case 44:
+					case 45:
+					case 46:
+					case 47:
+					case 48:
+					case 49:
+					case 50:
+					case 51:
+					case 52:
+					case 53:
+					case 75:
+					{
+						base_type_spec();
+						astFactory.addASTChild(currentAST, returnAST);
+						simple_type_spec_AST = (AST)currentAST.root;
+						break;
+					}
+					case 60:
+					case 63:
+					case 64:
+					case 74:
+					{
+						template_type_spec();
+						astFactory.addASTChild(currentAST, returnAST);
+						simple_type_spec_AST = (AST)currentAST.root;
+						break;
+					}
+					case 16:
+					case 17:
+					{
+						scoped_name();
+						astFactory.addASTChild(currentAST, returnAST);
+						simple_type_spec_AST = (AST)currentAST.root;
+						break;
+					}
+					default:
+					{
+						throw new antlr.NoViableAltException(LT(1), getFilename());
+					}
+				}
+			}
+			catch (antlr.RecognitionException ex)
+			{
+				if (0 == inputState.guessing)
+				{
+					reportError(ex);
+					consume();
+					consumeUntil(_tokenSet_36);
+				}
+				else
+				{
+					throw;
+				}
+			}
+			returnAST = simple_type_spec_AST;
+		}
+		
+		public void  constr_type_spec() //throws RecognitionException, TokenStreamException
+		{
+			returnAST = null;
+			antlr.ASTPair currentAST = new antlr.ASTPair();
+			antlr.collections.AST constr_type_spec_AST = null;
+			try
+			{
+				switch ( LA(1) )
+				{
+					case 54:
+					{
+						struct_type();
+						astFactory.addASTChild(currentAST, returnAST);
+						constr_type_spec_AST = (AST)currentAST.root;
+						break;
+					}
+					case 55:
+					{
+						union_type();
+						astFactory.addASTChild(currentAST, returnAST);
+						constr_type_spec_AST = (AST)currentAST.root;
+						break;
+					}
+					case 59:
+					{
+						enum_type();
+						astFactory.addASTChild(currentAST, returnAST);
+						constr_type_spec_AST = (AST)currentAST.root;
+						break;
+					}
+					default:
+					{
+						throw new antlr.NoViableAltException(LT(1), getFilename());
+					}
+				}
+			}
+			catch (antlr.RecognitionException ex)
+			{
+				if (0 == inputState.guessing)
+				{
+					reportError(ex);
+					consume();
+					consumeUntil(_tokenSet_23);
+				}
+				else
+				{
+					throw;
+				}
+			}
+			returnAST = constr_type_spec_AST;
+		}
+		
+		/// <summary>
+		/// Both clauses are optional but their order is fixed: the value clause must come before
+		/// the interface clause.
+		/// </summary>
+		public void  value_inheritance_spec() //throws RecognitionException, TokenStreamException
+		{
+			returnAST = null;
+			antlr.ASTPair currentAST = new antlr.ASTPair();
+			antlr.collections.AST value_inheritance_spec_AST = null;
+			try
+			{
+				switch ( LA(1) )
+				{
+					case 14:
+					{
+						value_value_inheritance_spec();
+						astFactory.addASTChild(currentAST, returnAST);
+						break;
+					}
+					// These tokens may follow, so the value clause is skipped.
+					case 12:
+					case 19:
+					{
+						break;
+					}
+					default:
+					{
+						throw new antlr.NoViableAltException(LT(1), getFilename());
+					}
+				}
+				// Only the body's opening token may end the clauses without an interface clause.
+				switch ( LA(1) )
+				{
+					case 19:
+					{
+						value_interface_inheritance_spec();
+						astFactory.addASTChild(currentAST, returnAST);
+						break;
+					}
+					case 12:
+					{
+						break;
+					}
+					default:
+					{
+						throw new antlr.NoViableAltException(LT(1), getFilename());
+					}
+				}
+				// With neither clause present no child is added, so the returned tree is null.
+				value_inheritance_spec_AST = (AST)currentAST.root;
+			}
+			catch (antlr.RecognitionException ex)
+			{
+				if (0 == inputState.guessing)
+				{
+					reportError(ex);
+					consume();
+					consumeUntil(_tokenSet_16);
+				}
+				else
+				{
+					throw;
+				}
+			}
+			returnAST = value_inheritance_spec_AST;
+		}
+		
+		// "truncatable"
+		public void  value_value_inheritance_spec() //throws RecognitionException, TokenStreamException
+		{
+			returnAST = null;
+			antlr.ASTPair currentAST = new antlr.ASTPair();
+			antlr.collections.AST value_value_inheritance_spec_AST = null;
+			antlr.collections.AST root_AST = null;
+			antlr.collections.AST truncatable_AST = null;
+			try
+			{
+				// The keyword token is the root; the optional modifier and the value names become
+				// its children.
+				root_AST = astFactory.create(LT(1));
+				astFactory.makeASTRoot(currentAST, root_AST);
+				match(14);
+				switch ( LA(1) )
+				{
+					// The modifier, if present, is always the first child, ahead of the names.
+					case 18:
+					{
+						truncatable_AST = astFactory.create(LT(1));
+						astFactory.addASTChild(currentAST, truncatable_AST);
+						match(18);
+						break;
+					}
+					// A name starts here straight away, the same tokens simple_type_spec sends to
+					// scoped_name.
+					case 16:
+					case 17:
+					{
+						break;
+					}
+					default:
+					{
+						throw new antlr.NoViableAltException(LT(1), getFilename());
+					}
+				}
+				value_name();
+				astFactory.addASTChild(currentAST, returnAST);
+				// At least one value name is required; each further one must be preceded by the
+				// separator, which is matched but not kept in the tree.
+				while (LA(1) == 15)
+				{
+					match(15);
+					value_name();
+					astFactory.addASTChild(currentAST, returnAST);
+				}
+				value_value_inheritance_spec_AST = (AST)currentAST.root;
+			}
+			catch (antlr.RecognitionException ex)
+			{
+				if (0 == inputState.guessing)
+				{
+					reportError(ex);
+					consume();
+					consumeUntil(_tokenSet_25);
+				}
+				else
+				{
+					throw;
+				}
+			}
+			returnAST = value_value_inheritance_spec_AST;
+		}
+		
+		/// <summary>
+		/// Parses the interface clause: the keyword as root, then one or more interface names
+		/// separated by the separator token.
+		/// </summary>
+		public void  value_interface_inheritance_spec() //throws RecognitionException, TokenStreamException
+		{
+			returnAST = null;
+			antlr.ASTPair currentAST = new antlr.ASTPair();
+			antlr.collections.AST value_interface_inheritance_spec_AST = null;
+			antlr.collections.AST root_AST = null;
+			try
+			{
+				root_AST = astFactory.create(LT(1));
+				astFactory.makeASTRoot(currentAST, root_AST);
+				match(19);
+				interface_name();
+				astFactory.addASTChild(currentAST, returnAST);
+				while (LA(1) == 15)
+				{
+					match(15);
+					interface_name();
+					astFactory.addASTChild(currentAST, returnAST);
+				}
+				value_interface_inheritance_spec_AST = (AST)currentAST.root;
+			}
+			catch (antlr.RecognitionException ex)
+			{
+				if (0 == inputState.guessing)
+				{
+					reportError(ex);
+					consume();
+					consumeUntil(_tokenSet_16);
+				}
+				else
+				{
+					throw;
+				}
+			}
+			returnAST = value_interface_inheritance_spec_AST;
+		}
+	}
+}

@@ -1,0 +1,56 @@
+namespace org.apache.cxf.ws.addressing.v200403
+{
+	[global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "AttributedQName", "propOrder", new object[] { (byte)91, "value" } })]
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=0/44/0/5, Culture=neutral, PublicKeyToken=13235d27fcbfff58;", "FIELD" } })]
+	public class AttributedQName : global::System.Object
+	{
+		[global::javax.xml.bind.annotation.XmlAnyAttributeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAnyAttribute;" })]
+		[global::IKVM.Attributes.Signature("Ljava/util/Map<Ljavax/xml/namespace/QName;Ljava/lang/String;>;")]
+		private global::java.util.Map otherAttributes;
+		
+		[global::javax.xml.bind.annotation.XmlValueAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlValue;" })]
+		protected internal global::javax.xml.@namespace.QName value;
+		
+#line default
+#line hidden
+		
+#line default
+#line hidden
+		public virtual void setValue(global::javax.xml.@namespace.QName value) {
+			this.value = value;
+		}
+		
+#line default
+#line hidden
+		
+#line default
+#line hidden
+		public virtual global::javax.xml.@namespace.QName getValue() {
+			return value;
+		}
+		
+#line default
+#line hidden
+		
+#line default
+#line hidden
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 184, 200 })]
+		public AttributedQName() {
+            otherAttributes = new global::java.util.HashMap();
+		}
+		
+#line default
+#line hidden
+		
+#line default
+#line hidden
+		
+#line default
+#line hidden
+		[global::IKVM.Attributes.Signature("()Ljava/util/Map<Ljavax/xml/namespace/QName;Ljava/lang/String;>;")]
+		public virtual global::java.util.Map getOtherAttributes() {
+			return otherAttributes;
+		}
+	}
+}

@@ -1,0 +1,42 @@
+#pragma warning disable 108
+using System;
+
+namespace org.lordanor.dosgi.repository.descriptor
+{
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=0/44/0/5, Culture=neutral, PublicKeyToken=13235d27fcbfff58;", "FIELD" } })]
+	[global::javax.xml.bind.annotation.XmlRootElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "createModelwithContentResponse" })]
+	[global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "", "propOrder", new object[] { (byte)91, "session", "checksum" } })]
+	public class CreateModelwithContentResponse : global::java.lang.Object
+	{
+		protected internal global::org.lordanor.dosgi.repository.descriptor.Session session;
+
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true })]
+		protected internal string checksum;
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTableAttribute((ushort)37)]
+		public CreateModelwithContentResponse()
+		{
+		}
+
+		public virtual global::org.lordanor.dosgi.repository.descriptor.Session getSession()
+		{
+			return session;
+		}
+
+		public virtual void setSession(global::org.lordanor.dosgi.repository.descriptor.Session value)
+		{
+			this.session = value;
+		}
+
+		public virtual string getChecksum()
+		{
+			return checksum;
+		}
+
+		public virtual void setChecksum(string value)
+		{
+			this.checksum = value;
+		}
+	}
+}

@@ -1,0 +1,43 @@
+namespace org.lordanor.dosgi.repository.descriptor
+{
+	using System.Runtime.CompilerServices;
+
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=0/44/0/5, Culture=neutral, PublicKeyToken=13235d27fcbfff58;", "FIELD" } })]
+	[global::javax.xml.bind.annotation.XmlRootElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "getLocks" })]
+	[global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "", "propOrder", new object[] { (byte)91, "session", "urlPrefix" } })]
+	public class GetLocks : global::java.lang.Object
+	{
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true })]
+		protected internal global::org.lordanor.dosgi.repository.descriptor.Session session;
+
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true })]
+		protected internal string urlPrefix;
+
+		[global::IKVM.Attributes.LineNumberTable(37)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public GetLocks()
+			: base()
+		{
+		}
+
+		public virtual global::org.lordanor.dosgi.repository.descriptor.Session getSession()
+		{
+			return session;
+		}
+
+		public virtual void setSession(global::org.lordanor.dosgi.repository.descriptor.Session value)
+		{
+			session = value;
+		}
+
+		public virtual string getUrlPrefix()
+		{
+			return urlPrefix;
+		}
+
+		public virtual void setUrlPrefix(string value)
+		{
+			urlPrefix = value;
+		}
+	}
+}

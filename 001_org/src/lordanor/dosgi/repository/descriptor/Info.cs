@@ -1,0 +1,55 @@
+namespace org.lordanor.dosgi.repository.descriptor
+{
+	using System.Runtime.CompilerServices;
+
+	[global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "", "propOrder", new object[] { (byte)91, "session", "uri", "revision" } })]
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=0/44/0/5, Culture=neutral, PublicKeyToken=13235d27fcbfff58;", "FIELD" } })]
+	[global::javax.xml.bind.annotation.XmlRootElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "info" })]
+	public class Info : global::java.lang.Object
+	{
+		protected internal global::org.lordanor.dosgi.repository.descriptor.Session session;
+
+		[global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "anyURI" })]
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true })]
+		protected internal string uri;
+
+		protected internal long revision;
+
+		[global::IKVM.Attributes.LineNumberTable(40)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Info()
+			: base()
+		{
+		}
+
+		public virtual global::org.lordanor.dosgi.repository.descriptor.Session getSession()
+		{
+			return session;
+		}
+
+		public virtual void setSession(global::org.lordanor.dosgi.repository.descriptor.Session value)
+		{
+			session = value;
+		}
+
+		public virtual string getUri()
+		{
+			return uri;
+		}
+
+		public virtual void setUri(string value)
+		{
+			uri = value;
+		}
+
+		public virtual long getRevision()
+		{
+			return revision;
+		}
+
+		public virtual void setRevision(long value)
+		{
+			revision = value;
+		}
+	}
+}

@@ -1,0 +1,58 @@
+namespace org.lordanor.dosgi.repository.descriptor
+{
+	using System.Runtime.CompilerServices;
+
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=0/44/0/5, Culture=neutral, PublicKeyToken=13235d27fcbfff58;", "FIELD" } })]
+	[global::javax.xml.bind.annotation.XmlRootElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "lock" })]
+	[global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "", "propOrder", new object[] { (byte)91, "session", "uri", "timeout" } })]
+	public class Lock : global::java.lang.Object
+	{
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true })]
+		protected internal global::org.lordanor.dosgi.repository.descriptor.Session session;
+
+		[global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "anyURI" })]
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true })]
+		protected internal string uri;
+
+		[global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "dateTime" })]
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true })]
+		protected internal global::javax.xml.datatype.XMLGregorianCalendar timeout;
+
+		[global::IKVM.Attributes.LineNumberTable(41)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Lock()
+			: base()
+		{
+		}
+
+		public virtual global::org.lordanor.dosgi.repository.descriptor.Session getSession()
+		{
+			return session;
+		}
+
+		public virtual void setSession(global::org.lordanor.dosgi.repository.descriptor.Session value)
+		{
+			session = value;
+		}
+
+		public virtual string getUri()
+		{
+			return uri;
+		}
+
+		public virtual void setUri(string value)
+		{
+			uri = value;
+		}
+
+		public virtual global::javax.xml.datatype.XMLGregorianCalendar getTimeout()
+		{
+			return timeout;
+		}
+
+		public virtual void setTimeout(global::javax.xml.datatype.XMLGregorianCalendar value)
+		{
+			timeout = value;
+		}
+	}
+}

@@ -1,0 +1,43 @@
+using System;
+
+namespace org.lordanor.dosgi.repository.descriptor
+{
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=0/44/0/5, Culture=neutral, PublicKeyToken=13235d27fcbfff58;", "FIELD" } })]
+	[global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "", "propOrder", new object[] { (byte)91, "session", "uri" } })]
+	[global::javax.xml.bind.annotation.XmlRootElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "unlock" })]
+	public class Unlock : global::java.lang.Object
+	{
+		[global::IKVM.Attributes.LineNumberTableAttribute(38)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public Unlock()
+		{
+		}
+
+		public virtual global::org.lordanor.dosgi.repository.descriptor.Session getSession()
+		{
+			return this.session;
+		}
+
+		public virtual void setSession(global::org.lordanor.dosgi.repository.descriptor.Session value)
+		{
+			this.session = value;
+		}
+
+		public virtual string getUri()
+		{
+			return this.uri;
+		}
+
+		public virtual void setUri(string value)
+		{
+			this.uri = value;
+		}
+
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true })]
+		protected internal global::org.lordanor.dosgi.repository.descriptor.Session session;
+
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true })]
+		[global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "anyURI" })]
+		protected internal string uri;
+	}
+}
