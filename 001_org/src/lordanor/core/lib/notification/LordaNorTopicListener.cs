@@ -48,7 +48,7 @@ namespace org.lordanor.core.lib.notification
 			return false;
 		}
 
-		internal static LordaNorTopicListener jci()
+		internal static LordaNorTopicListener accessTopicListener()
 		{
 			return org.lordanor.core.lib.notification.LordaNorTopicListener.topicListener;
 		}
@@ -75,7 +75,7 @@ namespace org.lordanor.core.lib.notification
 				org.lordanor.core.lib.notification.LordaNorTopicListener.repositoryLocation = repLocation;
 			string notificationLocation = (string) global::java.lang.System.getenv().get(org.lordanor.core.lib.notification.LordaNorTopicListener.OPTION_NOTIFICATION_LOCATION);
 			org.lordanor.core.lib.notification.LordaNorTopicListener.topicListener = new LordaNorTopicListener(new global::java.lang.StringBuilder("failover://(").append(notificationLocation).append(")?initialReconnectDelay=10000").toString());
-			new ajg().start();
+			new TopicListenerThread().start();
 			return org.lordanor.core.lib.notification.LordaNorTopicListener.topicListener;
 		}
 
