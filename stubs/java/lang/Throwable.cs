@@ -63,6 +63,7 @@ namespace java.lang
 		public RuntimeException(string message) : base(message) { }
 		public RuntimeException(string message, global::System.Exception cause) : base(message, cause) { }
 		public RuntimeException(global::System.Exception cause) : base(cause) { }
+		protected RuntimeException(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 	}
 
 	public class Error : Throwable

@@ -20,7 +20,7 @@ namespace javax.xml.bind.annotation
 		public bool required { get; set; }
 	}
 
-	public sealed class XmlRegistryAttribute : AnnotationAttribute { public XmlRegistryAttribute(object[] d) : base(d) { } }
+	public sealed class XmlRegistryAttribute : AnnotationAttribute { public XmlRegistryAttribute() { } public XmlRegistryAttribute(object[] d) : base(d) { } }
 	public sealed class XmlRootElementAttribute : AnnotationAttribute { public XmlRootElementAttribute() { } public XmlRootElementAttribute(object[] d) : base(d) { } }
 	public sealed class XmlElementAttribute : AnnotationAttribute { public XmlElementAttribute() { } public XmlElementAttribute(object[] d) : base(d) { } }
 	public sealed class XmlElementDeclAttribute : AnnotationAttribute { public XmlElementDeclAttribute() { } public XmlElementDeclAttribute(object[] d) : base(d) { } }

@@ -1,6 +1,5 @@
 using javax.xml.bind;
 using javax.xml.bind.annotation;
-using javax.xml.bind.util;
 using javax.xml.@namespace;
 using ikvm.runtime;
 namespace org.lordanor.dosgi.repository.descriptor
@@ -551,6 +550,22 @@ namespace org.lordanor.dosgi.repository.descriptor
 		public virtual CheckPath createCheckPath()
 		{
 			return new CheckPath();
+		}
+		
+		/// <summary> Create an instance of {@link Session }
+		/// 
+		/// </summary>
+		public virtual Session createSession()
+		{
+			return new Session();
+		}
+		
+		/// <summary> Create an instance of {@link Property }
+		/// 
+		/// </summary>
+		public virtual Property createProperty()
+		{
+			return new Property();
 		}
 		
 		/// <summary> Create an instance of {@link PublishServiceResponse }

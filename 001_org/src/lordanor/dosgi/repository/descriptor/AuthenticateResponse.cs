@@ -1,0 +1,25 @@
+namespace org.lordanor.dosgi.repository.descriptor {
+    using global::System;
+    
+    
+    [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+    [global::javax.xml.bind.annotation.XmlTypeAttribute(name="", propOrder=new string[] {
+            "successful"})]
+    [global::javax.xml.bind.annotation.XmlRootElementAttribute(name="authenticateResponse")]
+    public class AuthenticateResponse : java.lang.Object {
+        
+        protected internal bool successful;
+        
+        public AuthenticateResponse() : 
+                base() {
+        }
+        
+        public virtual bool isSuccessful() {
+            return this.successful;
+        }
+        
+        public virtual void setSuccessful(bool value) {
+            this.successful = value;
+        }
+    }
+}
