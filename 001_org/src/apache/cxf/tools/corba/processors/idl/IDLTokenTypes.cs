@@ -1,0 +1,87 @@
+namespace org.apache.cxf.tools.corba.processors.idl
+{
+	// The token types the parser matches; each is the index of its name in IDLParser._tokenNames.
+	public interface IDLTokenTypes
+	{
+		const int EOF = 1;
+		const int SEMI = 4;
+		const int LITERAL_valuetype = 9;
+		const int LCURLY = 12;
+		const int RCURLY = 13;
+		const int COLON = 14;
+		const int COMMA = 15;
+		const int SCOPEOP = 16;
+		const int IDENT = 17;
+		const int LITERAL_truncatable = 18;
+		const int LITERAL_supports = 19;
+		const int LITERAL_public = 20;
+		const int LITERAL_private = 21;
+		const int LITERAL_factory = 22;
+		const int LPAREN = 23;
+		const int RPAREN = 24;
+		const int LITERAL_in = 25;
+		const int LITERAL_const = 26;
+		const int ASSIGN = 27;
+		const int OR = 28;
+		const int XOR = 29;
+		const int AND = 30;
+		const int LSHIFT = 31;
+		const int RSHIFT = 32;
+		const int PLUS = 33;
+		const int MINUS = 34;
+		const int STAR = 35;
+		const int DIV = 36;
+		const int MOD = 37;
+		const int TILDE = 38;
+		const int LITERAL_TRUE = 39;
+		const int LITERAL_FALSE = 40;
+		const int LITERAL_typedef = 41;
+		const int LITERAL_native = 42;
+		const int LITERAL_float = 43;
+		const int LITERAL_double = 44;
+		const int LITERAL_long = 45;
+		const int LITERAL_short = 46;
+		const int LITERAL_unsigned = 47;
+		const int LITERAL_char = 48;
+		const int LITERAL_wchar = 49;
+		const int LITERAL_boolean = 50;
+		const int LITERAL_octet = 51;
+		const int LITERAL_any = 52;
+		const int LITERAL_Object = 53;
+		const int LITERAL_struct = 54;
+		const int LITERAL_union = 55;
+		const int LITERAL_switch = 56;
+		const int LITERAL_case = 57;
+		const int LITERAL_default = 58;
+		const int LITERAL_enum = 59;
+		const int LITERAL_sequence = 60;
+		const int LT_ = 61;
+		const int GT = 62;
+		const int LITERAL_string = 63;
+		const int LITERAL_wstring = 64;
+		const int LBRACK = 65;
+		const int RBRACK = 66;
+		const int LITERAL_exception = 67;
+		const int LITERAL_oneway = 68;
+		const int LITERAL_void = 69;
+		const int LITERAL_out = 70;
+		const int LITERAL_inout = 71;
+		const int LITERAL_raises = 72;
+		const int LITERAL_context = 73;
+		const int LITERAL_fixed = 74;
+		const int LITERAL_ValueBase = 75;
+		const int LITERAL_typeid = 77;
+		const int LITERAL_typeprefix = 78;
+		const int LITERAL_readonly = 79;
+		const int LITERAL_attribute = 80;
+		const int INT = 94;
+		const int OCTAL = 95;
+		const int HEX = 96;
+		const int STRING_LITERAL = 97;
+		const int WIDE_STRING_LITERAL = 98;
+		const int CHAR_LITERAL = 99;
+		const int WIDE_CHAR_LITERAL = 100;
+		const int FIXED = 101;
+		const int FLOAT = 102;
+	}
+}
