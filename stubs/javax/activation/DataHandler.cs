@@ -14,5 +14,6 @@ namespace javax.activation
 		public virtual global::java.io.InputStream getInputStream() { return dataSource.getInputStream(); }
 		public virtual string getName() { return dataSource.getName(); }
 		public virtual string getContentType() { return dataSource.getContentType(); }
+		public virtual DataSource getDataSource() { return dataSource; }
 	}
 }
