@@ -39,7 +39,6 @@ namespace java.lang.reflect
 
 			public Type[] getActualTypeArguments() { return (Type[]) typeArguments.Clone(); }
 			public Type getRawType() { return rawType; }
-			public override string ToString() { return rawType.getName() + "<" + string.Join(", ", (object[]) typeArguments) + ">"; }
 		}
 
 		private sealed class GenericArray : GenericArrayType
@@ -49,7 +48,6 @@ namespace java.lang.reflect
 			internal GenericArray(Type componentType) { this.componentType = componentType; }
 
 			public Type getGenericComponentType() { return componentType; }
-			public override string ToString() { return componentType + "[]"; }
 		}
 	}
 
