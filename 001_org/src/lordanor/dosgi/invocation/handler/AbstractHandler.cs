@@ -253,7 +253,7 @@ namespace org.lordanor.dosgi.invocation.handler
 		[Signature("(Ljava/lang/Class<*>;Ljava/lang/reflect/Type;)Ljava/lang/Class<*>;")]
 		protected internal global::java.lang.Class convertType(global::java.lang.Class clazz, global::java.lang.reflect.Type type)
 		{
-			return ClassLiteral<string>.Value;
+			return this.convertClass(clazz, type);
 		}
 
 		[LineNumberTable(new byte[]
