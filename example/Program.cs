@@ -3,7 +3,13 @@
 // hears one repository notification and parses one IDL type spec.
 using System;
 using org.apache.cxf.tools.corba.processors.idl;
+using ikvm.@internal;
+using org.eclipse.emf.common.util;
+using org.eclipse.emf.ecore.impl;
+using org.eclipse.emf.ecore.resource;
+using org.eclipse.emf.ecore.resource.impl;
 using org.lordanor.core.lib.notification;
+using org.lordanor.dosgi.invocation;
 
 public static class Program
 {
@@ -56,6 +62,22 @@ public static class Program
 			printer.heard.Wait(50);
 		}
 		connection.close();
+
+		// Invocation: a model handed to a service goes in as a repository URI and comes out again.
+		const string repository = "http://localhost:8080/repository";
+		Environment.SetEnvironmentVariable(org.lordanor.core.lib.dosgi.RepositoryHelper.OPTION_REPOSITORY_LOCATION, repository);
+		javax.xml.ws.Endpoint endpoint = javax.xml.ws.Endpoint.publish(repository, new global::repository.InMemoryRepository());
+		Resource model = new ResourceSetImpl().createResource(URI.createURI("demo/library.xmi"));
+		DynamicEObjectImpl library = new DynamicEObjectImpl("Library");
+		library.eSet("name", "City library");
+		model.getContents().add(library);
+		InvocationController controller = new InvocationController();
+		object[] sent = controller.handleIn(new object[] { model });
+		Console.WriteLine("handleIn: " + sent[0]);
+		Resource received = (Resource) controller.handleOut(sent, new[] { ClassLiteral<Resource>.Value }, new java.lang.reflect.Type[] { ClassLiteral<Resource>.Value })[0];
+		Console.WriteLine("handleOut: " + received.getURI() + " holds a " + ((DynamicEObjectImpl) received.getContents().get(0)).getTypeName()
+			+ " named " + ((DynamicEObjectImpl) received.getContents().get(0)).eGet("name"));
+		endpoint.stop();
 
 		// IDL: one type spec, printed as its AST.
 		IDLParser parser = new IDLParser(new antlr.TokenBuffer(new Tokens("struct Point { long x ; long y ; sequence < double , 4 > weights ; }")));
