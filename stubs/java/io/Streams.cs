@@ -217,7 +217,6 @@ namespace java.io
 			return true;
 		}
 
-		public virtual void deleteOnExit() { }
 		public override string toString() { return path; }
 	}
 

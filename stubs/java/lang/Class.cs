@@ -131,11 +131,6 @@ namespace java.lang
 			return type.IsAssignableFrom(c.type);
 		}
 
-		public bool isInstance(object o)
-		{
-			return type.IsInstanceOfType(o);
-		}
-
 		public object newInstance()
 		{
 			try

@@ -23,7 +23,6 @@ namespace java.lang
 	public static class System
 	{
 		public static readonly global::java.io.PrintStream @out = new global::java.io.PrintStream(global::System.Console.Out);
-		public static readonly global::java.io.PrintStream err = new global::java.io.PrintStream(global::System.Console.Error);
 
 		public static long currentTimeMillis()
 		{
@@ -77,7 +76,6 @@ namespace java.lang
 		private readonly int value;
 		public Integer(int value) { this.value = value; }
 		public static Integer valueOf(int i) { return new Integer(i); }
-		public int intValue() { return value; }
 		public static string toHexString(int i) { return i.ToString("x"); }
 		public override bool Equals(object o) { return o is Integer && ((Integer) o).value == value; }
 		public override int GetHashCode() { return value; }

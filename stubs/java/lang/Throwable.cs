@@ -19,11 +19,6 @@ namespace java.lang
 			return string.IsNullOrEmpty(base.Message) ? null : base.Message;
 		}
 
-		public virtual global::System.Exception getCause()
-		{
-			return InnerException;
-		}
-
 		public virtual void printStackTrace()
 		{
 			instancehelper_printStackTrace(this);

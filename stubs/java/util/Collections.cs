@@ -182,8 +182,6 @@ namespace java.util
 		private readonly SCG.List<object> items;
 
 		public ArrayList() { items = new SCG.List<object>(); }
-		public ArrayList(int capacity) { items = new SCG.List<object>(capacity); }
-		public ArrayList(Collection c) : this() { addAll(c); }
 
 		public override int size() { return items.Count; }
 		public override Iterator iterator() { return new ListIterator(this); }
@@ -251,7 +249,6 @@ namespace java.util
 		private readonly HashMap map = new HashMap();
 
 		public HashSet() { }
-		public HashSet(Collection c) { addAll(c); }
 
 		public override int size() { return map.size(); }
 		public override Iterator iterator() { return map.keySet().iterator(); }

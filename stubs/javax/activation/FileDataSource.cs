@@ -13,7 +13,6 @@ namespace javax.activation
 
 		public FileDataSource(string name) : this(new global::java.io.File(name)) { }
 
-		public virtual global::java.io.File getFile() { return file; }
 		public virtual string getName() { return file.getName(); }
 		public virtual string getContentType() { return "application/octet-stream"; }
 		public virtual global::java.io.InputStream getInputStream() { return new global::java.io.FileInputStream(file); }

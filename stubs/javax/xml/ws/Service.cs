@@ -34,7 +34,6 @@ namespace javax.xml.ws
 			}
 		}
 
-		public virtual object getImplementor() { return implementor; }
 
 		public virtual bool isPublished()
 		{

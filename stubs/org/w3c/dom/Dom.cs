@@ -28,7 +28,6 @@ namespace org.w3c.dom
 		}
 
 		public virtual string getNodeName() { return node.Name; }
-		public virtual string getLocalName() { return node.LocalName; }
 		public virtual string getTextContent() { return node.InnerText; }
 		public virtual NodeList getChildNodes() { return new NodeList(node.ChildNodes); }
 		public override bool Equals(object o) { return o is Node && ((Node) o).node == node; }
@@ -38,7 +37,6 @@ namespace org.w3c.dom
 	public class Element : Node
 	{
 		public Element(global::System.Xml.XmlElement element) : base(element) { }
-		public virtual string getAttribute(string name) { return ((global::System.Xml.XmlElement) getXmlNode()).GetAttribute(name); }
 	}
 
 	public class Document : Node
