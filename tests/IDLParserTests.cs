@@ -85,6 +85,26 @@ namespace Tests
 		}
 
 		[Fact]
+		public void AttributeKeepsItsExceptionClauses()
+		{
+			Assert.Equal("(attribute long level (getraises Denied) (setraises Denied (:: (:: Bank) Closed)))",
+				Parse("attribute long level getraises ( Denied ) setraises ( Denied , :: Bank :: Closed ) ;", p => p.value_element()));
+			Assert.Equal("(attribute readonly string owner (raises Denied))", Parse("readonly attribute string owner raises ( Denied ) ;", p => p.value_element()));
+			System.IO.TextWriter err = Console.Error;
+			System.IO.StringWriter written = new System.IO.StringWriter();
+			Console.SetError(written);
+			try
+			{
+				Assert.Equal("(attribute long x)", Parse("attribute long x getraises Denied ;", p => p.value_element()));
+			}
+			finally
+			{
+				Console.SetError(err);
+			}
+			Assert.Equal("line 1: expecting (, found 'Denied'", written.ToString().Trim());
+		}
+
+		[Fact]
 		public void ContextExprListsItsStrings()
 		{
 			Assert.Equal("(context \"a\" \"b\")", Parse("context ( \"a\" , \"b\" )", p => p.context_expr()));

@@ -375,6 +375,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			returnAST = null;
 			ASTPair currentAST = new ASTPair();
 			AST attr_dcl_AST = null;
+			bool readOnly = false;
 			try
 			{
 				switch (LA(1))
@@ -382,6 +383,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				case 79:
 					astFactory.addASTChild(currentAST, astFactory.create(LT(1)));
 					match(79);
+					readOnly = true;
 					break;
 				case 80:
 					break;
@@ -394,11 +396,32 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				astFactory.addASTChild(currentAST, returnAST);
 				identifier();
 				astFactory.addASTChild(currentAST, returnAST);
-				while (LA(1) == 15)
+				if (readOnly && LA(1) == 72)
 				{
-					match(15);
-					identifier();
+					raises_expr();
 					astFactory.addASTChild(currentAST, returnAST);
+				}
+				else if (!readOnly && (LA(1) == 81 || LA(1) == 82))
+				{
+					if (LA(1) == 81)
+					{
+						get_excep_expr();
+						astFactory.addASTChild(currentAST, returnAST);
+					}
+					if (LA(1) == 82)
+					{
+						set_excep_expr();
+						astFactory.addASTChild(currentAST, returnAST);
+					}
+				}
+				else
+				{
+					while (LA(1) == 15)
+					{
+						match(15);
+						identifier();
+						astFactory.addASTChild(currentAST, returnAST);
+					}
 				}
 				attr_dcl_AST = currentAST.root;
 			}
@@ -630,6 +653,68 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				consumeUntil(_tokenSet_8);
 			}
 			returnAST = raises_expr_AST;
+		}
+
+		public void get_excep_expr()
+		{
+			returnAST = null;
+			ASTPair currentAST = new ASTPair();
+			AST get_excep_expr_AST = null;
+			try
+			{
+				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
+				match(81);
+				match(23);
+				scoped_name();
+				astFactory.addASTChild(currentAST, returnAST);
+				while (LA(1) == 15)
+				{
+					match(15);
+					scoped_name();
+					astFactory.addASTChild(currentAST, returnAST);
+				}
+				match(24);
+				get_excep_expr_AST = currentAST.root;
+			}
+			catch (RecognitionException ex)
+			{
+				if (0 != inputState.guessing) throw;
+				reportError(ex);
+				consume();
+				consumeUntil(_tokenSet_64);
+			}
+			returnAST = get_excep_expr_AST;
+		}
+
+		public void set_excep_expr()
+		{
+			returnAST = null;
+			ASTPair currentAST = new ASTPair();
+			AST set_excep_expr_AST = null;
+			try
+			{
+				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
+				match(82);
+				match(23);
+				scoped_name();
+				astFactory.addASTChild(currentAST, returnAST);
+				while (LA(1) == 15)
+				{
+					match(15);
+					scoped_name();
+					astFactory.addASTChild(currentAST, returnAST);
+				}
+				match(24);
+				set_excep_expr_AST = currentAST.root;
+			}
+			catch (RecognitionException ex)
+			{
+				if (0 != inputState.guessing) throw;
+				reportError(ex);
+				consume();
+				consumeUntil(_tokenSet_10);
+			}
+			returnAST = set_excep_expr_AST;
 		}
 
 		public void type_id_dcl()

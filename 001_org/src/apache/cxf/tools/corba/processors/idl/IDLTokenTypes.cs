@@ -74,6 +74,8 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		const int LITERAL_typeprefix = 78;
 		const int LITERAL_readonly = 79;
 		const int LITERAL_attribute = 80;
+		const int LITERAL_getraises = 81;
+		const int LITERAL_setraises = 82;
 		const int INT = 94;
 		const int OCTAL = 95;
 		const int HEX = 96;
