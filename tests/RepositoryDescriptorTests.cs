@@ -56,6 +56,7 @@ namespace Tests
 		[Theory]
 		[InlineData(typeof(ConstraintViolationException))]
 		[InlineData(typeof(InvalidRevisionException))]
+		[InlineData(typeof(InvalidServiceDescriptionException))]
 		[InlineData(typeof(InvalidValueException))]
 		[InlineData(typeof(LockedException))]
 		[InlineData(typeof(NonExistingResourceException))]

@@ -67,7 +67,6 @@ namespace antlr
 
 	public abstract class LLkParser
 	{
-		protected int k;
 		protected ParserSharedInputState inputState;
 		protected AST returnAST;
 		protected ASTFactory astFactory = new ASTFactory(null);
@@ -77,7 +76,6 @@ namespace antlr
 		protected LLkParser(ParserSharedInputState state, int k)
 		{
 			inputState = state;
-			this.k = k;
 		}
 
 		protected LLkParser(TokenBuffer tokenBuf, int k) : this(new ParserSharedInputState { input = tokenBuf }, k)
@@ -154,11 +152,5 @@ namespace antlr
 			: base("unexpected token: " + token.getText(), fileName, token.getLine())
 		{
 		}
-	}
-
-	// Thrown by a TokenStream that cannot read its next token.
-	public class TokenStreamException : global::java.lang.Exception
-	{
-		public TokenStreamException(string message) : base(message) { }
 	}
 }

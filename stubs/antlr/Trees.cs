@@ -136,10 +136,5 @@ namespace antlr
 		{
 			return right == null ? toStringTree() : toStringTree() + " " + right.toStringList();
 		}
-
-		public override string ToString()
-		{
-			return text;
-		}
 	}
 }

@@ -81,7 +81,6 @@ namespace java.io
 		public override void write(int b) { buf.WriteByte((byte) b); }
 		public override void write(byte[] b, int off, int len) { buf.Write(b, off, len); }
 		public virtual byte[] toByteArray() { return buf.ToArray(); }
-		public virtual int size() { return (int) buf.Length; }
 		public override string toString() { return global::System.Text.Encoding.UTF8.GetString(buf.ToArray()); }
 	}
 
@@ -206,8 +205,6 @@ namespace java.io
 
 		public virtual string getPath() { return path; }
 		public virtual string getName() { return global::System.IO.Path.GetFileName(path); }
-		public virtual bool exists() { return global::System.IO.File.Exists(path) || global::System.IO.Directory.Exists(path); }
-		public virtual long length() { return global::System.IO.File.Exists(path) ? new global::System.IO.FileInfo(path).Length : 0; }
 
 		public virtual bool delete()
 		{
@@ -231,7 +228,6 @@ namespace java.io
 
 		public virtual void println(string s) { writer.WriteLine(s ?? "null"); }
 		public virtual void println(object o) { writer.WriteLine(global::java.lang.String.valueOf(o)); }
-		public virtual void print(string s) { writer.Write(s ?? "null"); }
 	}
 
 	public abstract class Reader : global::java.lang.Object

@@ -1,4 +1,4 @@
-// Stand-in for javax.activation.DataHandler: hands on the bytes, name and content type of the
+// Stand-in for javax.activation.DataHandler: hands on the bytes and content type of the
 // DataSource it is built over.
 namespace javax.activation
 {
@@ -12,7 +12,6 @@ namespace javax.activation
 		}
 
 		public virtual global::java.io.InputStream getInputStream() { return dataSource.getInputStream(); }
-		public virtual string getName() { return dataSource.getName(); }
 		public virtual string getContentType() { return dataSource.getContentType(); }
 		public virtual DataSource getDataSource() { return dataSource; }
 	}

@@ -6,7 +6,6 @@ namespace java.lang.reflect
 	public interface ParameterizedType : Type
 	{
 		Type[] getActualTypeArguments();
-		Type getRawType();
 	}
 
 	public interface GenericArrayType : Type
@@ -28,17 +27,14 @@ namespace java.lang.reflect
 
 		private sealed class Parameterized : ParameterizedType
 		{
-			private readonly global::java.lang.Class rawType;
 			private readonly Type[] typeArguments;
 
 			internal Parameterized(global::java.lang.Class rawType, Type[] typeArguments)
 			{
-				this.rawType = rawType;
 				this.typeArguments = typeArguments;
 			}
 
 			public Type[] getActualTypeArguments() { return (Type[]) typeArguments.Clone(); }
-			public Type getRawType() { return rawType; }
 		}
 
 		private sealed class GenericArray : GenericArrayType

@@ -41,6 +41,5 @@ namespace java.rmi.server
 
 		public Operation(string op) { operation = op; }
 		public string getOperation() { return operation; }
-		public override string ToString() { return operation; }
 	}
 }

@@ -26,6 +26,5 @@ namespace javax.xml.bind
 		public virtual global::javax.xml.@namespace.QName getName() { return name; }
 		public virtual global::java.lang.Class getDeclaredType() { return declaredType; }
 		public virtual object getValue() { return value; }
-		public virtual void setValue(object value) { this.value = value; }
 	}
 }

@@ -1,7 +1,6 @@
-// Stand-in for javax.xml.parsers: a DOM document builder over System.Xml. Namespace-aware builders
-// load as System.Xml does; namespace-unaware ones keep qualified names but no namespaces, so an
-// unprefixed XPath name test matches "soap:Envelope" by its local part, as on a Java DOM.
-using System.Collections.Generic;
+// Stand-in for javax.xml.parsers: a DOM document builder over System.Xml. Its builders are
+// namespace-unaware, the one kind callers ask for: they keep qualified names but no namespaces, so
+// an unprefixed XPath name test matches "soap:Envelope" by its local part, as on a Java DOM.
 using System.Xml;
 
 namespace javax.xml.parsers
@@ -20,20 +19,25 @@ namespace javax.xml.parsers
 
 		private sealed class Factory : DocumentBuilderFactory
 		{
-			private bool namespaceAware;
 			private bool expandEntityReferences = true;
-			private readonly Dictionary<string, bool> features = new Dictionary<string, bool>();
+			private bool disallowDoctype;
+			private bool externalEntities = true;
 
-			public override void setNamespaceAware(bool awareness) { namespaceAware = awareness; }
-			public override void setFeature(string name, bool value) { features[name] = value; }
+			public override void setNamespaceAware(bool awareness) { }
+
+			public override void setFeature(string name, bool value)
+			{
+				if (name == "http://apache.org/xml/features/disallow-doctype-decl")
+					disallowDoctype = value;
+				else if (name == "http://xml.org/sax/features/external-general-entities")
+					externalEntities = value;
+			}
+
 			public override void setExpandEntityReferences(bool expandEntityRef) { expandEntityReferences = expandEntityRef; }
 
 			public override DocumentBuilder newDocumentBuilder()
 			{
-				bool value;
-				return new Builder(namespaceAware, expandEntityReferences,
-					features.TryGetValue("http://apache.org/xml/features/disallow-doctype-decl", out value) && value,
-					!features.TryGetValue("http://xml.org/sax/features/external-general-entities", out value) || value);
+				return new Builder(expandEntityReferences, disallowDoctype, externalEntities);
 			}
 		}
 	}
@@ -45,14 +49,12 @@ namespace javax.xml.parsers
 
 	internal sealed class Builder : DocumentBuilder
 	{
-		private readonly bool namespaceAware;
 		private readonly bool expandEntityReferences;
 		private readonly bool disallowDoctype;
 		private readonly bool externalEntities;
 
-		internal Builder(bool namespaceAware, bool expandEntityReferences, bool disallowDoctype, bool externalEntities)
+		internal Builder(bool expandEntityReferences, bool disallowDoctype, bool externalEntities)
 		{
-			this.namespaceAware = namespaceAware;
 			this.expandEntityReferences = expandEntityReferences;
 			this.disallowDoctype = disallowDoctype;
 			this.externalEntities = externalEntities;
@@ -65,7 +67,7 @@ namespace javax.xml.parsers
 			for (int n; (n = @is.getCharacterStream().read(buffer, 0, buffer.Length)) != -1; )
 				text.Append(buffer, 0, n);
 			XmlTextReader reader = new XmlTextReader(new global::System.IO.StringReader(text.ToString()));
-			reader.Namespaces = namespaceAware;
+			reader.Namespaces = false;
 			reader.DtdProcessing = disallowDoctype ? DtdProcessing.Prohibit : DtdProcessing.Parse;
 			reader.XmlResolver = externalEntities ? new XmlUrlResolver() : null;
 			reader.EntityHandling = expandEntityReferences ? EntityHandling.ExpandEntities : EntityHandling.ExpandCharEntities;
@@ -79,8 +81,6 @@ namespace javax.xml.parsers
 			{
 				throw new global::org.xml.sax.SAXException(e.Message, e);
 			}
-			if (namespaceAware)
-				return (global::org.w3c.dom.Document) global::org.w3c.dom.Node.wrap(doc);
 			XmlDocument unaware = new XmlDocument();
 			unaware.PreserveWhitespace = true;
 			foreach (XmlNode child in doc.ChildNodes)

@@ -62,14 +62,12 @@ namespace javax.xml.ws
 
 	public class Service : global::java.lang.Object
 	{
-		private readonly global::javax.xml.@namespace.QName serviceName;
 		private readonly Dictionary<global::javax.xml.@namespace.QName, string> ports = new Dictionary<global::javax.xml.@namespace.QName, string>();
 		private readonly string wsdlAddress;
 
 		protected Service(string wsdlAddress, global::javax.xml.@namespace.QName serviceName)
 		{
 			this.wsdlAddress = wsdlAddress;
-			this.serviceName = serviceName;
 		}
 
 		public static Service create(global::javax.xml.@namespace.QName serviceName)
@@ -86,8 +84,6 @@ namespace javax.xml.ws
 				throw new WebServiceException("Failed to access the WSDL at: " + wsdl);
 			return new Service(wsdl.Split('?')[0], serviceName);
 		}
-
-		public virtual global::javax.xml.@namespace.QName getServiceName() { return serviceName; }
 
 		public virtual void addPort(global::javax.xml.@namespace.QName portName, string bindingId, string endpointAddress)
 		{

@@ -1,5 +1,5 @@
 // Stand-in for the records org.apache.zookeeper.data.ACL (int perms, Id id) and Id (string
-// scheme, string id): jute records with field-wise equality, as signature() spells them.
+// scheme, string id): jute records with field-wise equality.
 namespace org.apache.zookeeper.data
 {
 	public class ACL : global::org.apache.jute.Record
@@ -42,11 +42,6 @@ namespace org.apache.zookeeper.data
 		{
 			return 37 * (37 * 17 + perms) + (id == null ? 0 : id.GetHashCode());
 		}
-
-		public static string signature()
-		{
-			return "LACL(iLId(ss))";
-		}
 	}
 
 	public class Id : global::org.apache.jute.Record
@@ -87,11 +82,6 @@ namespace org.apache.zookeeper.data
 		public override int GetHashCode()
 		{
 			return 37 * (37 * 17 + (scheme == null ? 0 : scheme.GetHashCode())) + (id == null ? 0 : id.GetHashCode());
-		}
-
-		public static string signature()
-		{
-			return "LId(ss)";
 		}
 	}
 }

@@ -8,7 +8,6 @@ namespace org.eclipse.emf.ecore
 		EObject eContainer();
 		/// <summary>The contained children, in order.</summary>
 		global::org.eclipse.emf.common.util.EList eContents();
-		global::org.eclipse.emf.common.util.TreeIterator eAllContents();
 		/// <summary>True for a stand-in of an object in a resource that is not loaded.</summary>
 		bool eIsProxy();
 	}

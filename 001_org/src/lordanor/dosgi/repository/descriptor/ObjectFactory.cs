@@ -552,22 +552,6 @@ namespace org.lordanor.dosgi.repository.descriptor
 			return new CheckPath();
 		}
 		
-		/// <summary> Create an instance of {@link Session }
-		/// 
-		/// </summary>
-		public virtual Session createSession()
-		{
-			return new Session();
-		}
-		
-		/// <summary> Create an instance of {@link Property }
-		/// 
-		/// </summary>
-		public virtual Property createProperty()
-		{
-			return new Property();
-		}
-		
 		/// <summary> Create an instance of {@link PublishServiceResponse }
 		/// 
 		/// </summary>

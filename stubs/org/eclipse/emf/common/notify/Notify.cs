@@ -12,22 +12,13 @@ namespace org.eclipse.emf.common.notify
 
 	public interface Notification
 	{
-		public const int SET = 1;
-		public const int ADD = 3;
-		public const int REMOVE = 4;
-
-		object getNotifier();
-		int getEventType();
 		/// <summary>The name of the changed feature.</summary>
 		object getFeature();
-		object getOldValue();
-		object getNewValue();
 	}
 
 	public interface Adapter
 	{
 		void notifyChanged(Notification notification);
-		Notifier getTarget();
 		void setTarget(Notifier target);
 	}
 }

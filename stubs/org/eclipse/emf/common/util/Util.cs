@@ -8,8 +8,6 @@ namespace org.eclipse.emf.common.util
 
 	public interface TreeIterator : global::java.util.Iterator
 	{
-		/// <summary>Skips the children of the element last returned.</summary>
-		void prune();
 	}
 
 	public class BasicEList : global::java.util.ArrayList, EList

@@ -38,8 +38,8 @@ namespace org.eclipse.emf.ecore.impl
 
 		public virtual void eSet(string name, object value)
 		{
-			object old = values.put(name, value);
-			eNotify(new NotificationImpl(this, Notification.SET, name, old, value));
+			values.put(name, value);
+			eNotify(new NotificationImpl(name));
 		}
 
 		public virtual global::org.eclipse.emf.ecore.resource.Resource eResource()
@@ -53,11 +53,6 @@ namespace org.eclipse.emf.ecore.impl
 		}
 
 		public virtual global::org.eclipse.emf.common.util.EList eContents() { return contents; }
-
-		public virtual global::org.eclipse.emf.common.util.TreeIterator eAllContents()
-		{
-			return new global::org.eclipse.emf.ecore.util.ContentTreeIterator(contents);
-		}
 
 		public virtual bool eIsProxy() { return proxyURI != null; }
 		public virtual global::org.eclipse.emf.common.util.URI eProxyURI() { return proxyURI; }
@@ -116,13 +111,13 @@ namespace org.eclipse.emf.ecore.impl
 			global::org.eclipse.emf.ecore.resource.impl.ResourceImpl resource = owner as global::org.eclipse.emf.ecore.resource.impl.ResourceImpl;
 			if (resource != null)
 				resource.loaded = true;
-			owner.eNotify(new NotificationImpl(owner, Notification.ADD, "contents", null, o));
+			owner.eNotify(new NotificationImpl("contents"));
 		}
 
 		protected internal override void didRemove(int index, object o)
 		{
 			((DynamicEObjectImpl) o).owningList = null;
-			owner.eNotify(new NotificationImpl(owner, Notification.REMOVE, "contents", o, null));
+			owner.eNotify(new NotificationImpl("contents"));
 		}
 	}
 }

@@ -56,11 +56,6 @@ namespace org.eclipse.emf.ecore.util
 			return pending;
 		}
 
-		public void prune()
-		{
-			pending = null;
-		}
-
 		public void remove()
 		{
 			throw new global::java.lang.UnsupportedOperationException();

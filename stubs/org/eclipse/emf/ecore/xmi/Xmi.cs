@@ -7,9 +7,6 @@ namespace org.eclipse.emf.ecore.xmi
 
 	public interface XMLResource : Resource
 	{
-		/// <summary>Save option: the encoding to write instead of getEncoding().</summary>
-		public const string OPTION_ENCODING = "ENCODING";
-
 		void load(global::org.xml.sax.InputSource inputSource, global::java.util.Map options);
 		void load(global::org.w3c.dom.Node node, global::java.util.Map options);
 		void save(global::java.io.Writer writer, global::java.util.Map options);
@@ -50,7 +47,6 @@ namespace org.eclipse.emf.ecore.xmi
 
 	public interface XMLHelper
 	{
-		XMLResource getResource();
 		/// <summary>A new object of the type named in a document.</summary>
 		EObject createObject(string nsURI, string typeName);
 		/// <summary>How a document of this resource refers to the object: "#fragment" inside it,

@@ -1,5 +1,5 @@
 // Stand-in for org.eclipse.emf.common.notify.impl: a notifier that hands each notification to
-// its adapters while delivery is on, and a plain notification.
+// its adapters while delivery is on, and a plain notification naming the changed feature.
 namespace org.eclipse.emf.common.notify.impl
 {
 	using org.eclipse.emf.common.notify;
@@ -39,25 +39,13 @@ namespace org.eclipse.emf.common.notify.impl
 
 	public class NotificationImpl : global::java.lang.Object, Notification
 	{
-		private readonly object notifier;
-		private readonly int eventType;
 		private readonly object feature;
-		private readonly object oldValue;
-		private readonly object newValue;
 
-		public NotificationImpl(object notifier, int eventType, object feature, object oldValue, object newValue)
+		public NotificationImpl(object feature)
 		{
-			this.notifier = notifier;
-			this.eventType = eventType;
 			this.feature = feature;
-			this.oldValue = oldValue;
-			this.newValue = newValue;
 		}
 
-		public virtual object getNotifier() { return notifier; }
-		public virtual int getEventType() { return eventType; }
 		public virtual object getFeature() { return feature; }
-		public virtual object getOldValue() { return oldValue; }
-		public virtual object getNewValue() { return newValue; }
 	}
 }

@@ -30,9 +30,8 @@ namespace org.eclipse.emf.ecore.resource.impl
 
 		public virtual void setURI(URI uri)
 		{
-			URI old = this.uri;
 			this.uri = uri;
-			eNotify(new NotificationImpl(this, Notification.SET, "uri", old, uri));
+			eNotify(new NotificationImpl("uri"));
 		}
 
 		public virtual ResourceSet getResourceSet() { return resourceSet; }
@@ -52,7 +51,7 @@ namespace org.eclipse.emf.ecore.resource.impl
 			bool old = modified;
 			modified = isModified;
 			if (old != isModified)
-				eNotify(new NotificationImpl(this, Notification.SET, "isModified", old, isModified));
+				eNotify(new NotificationImpl("isModified"));
 		}
 
 		/// <summary>Finds the object at a path fragment ("/0/2/1": indexes from the roots down).</summary>

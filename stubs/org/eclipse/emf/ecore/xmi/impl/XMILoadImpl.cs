@@ -174,8 +174,6 @@ namespace org.eclipse.emf.ecore.xmi.impl
 			this.resource = resource;
 		}
 
-		public virtual XMLResource getResource() { return resource; }
-
 		public virtual EObject createObject(string nsURI, string typeName)
 		{
 			return new DynamicEObjectImpl(nsURI, typeName);

@@ -124,7 +124,7 @@ namespace org.eclipse.emf.ecore.xmi.impl
 
 		protected internal override void doSave(global::java.io.OutputStream outputStream, Map options)
 		{
-			string name = saveEncoding(merge(defaultSaveOptions, options));
+			string name = encoding;
 			global::System.Text.Encoding enc = global::System.Text.Encoding.GetEncoding(name);
 			if (enc is global::System.Text.UTF8Encoding)
 				enc = new global::System.Text.UTF8Encoding(false);
@@ -151,7 +151,7 @@ namespace org.eclipse.emf.ecore.xmi.impl
 			runSave(() =>
 			{
 				global::System.IO.StringWriter text = new global::System.IO.StringWriter();
-				text.Write(declarationFor(saveEncoding(merge(defaultSaveOptions, options))));
+				text.Write(declarationFor(encoding));
 				using (XmlWriter xml = XmlWriter.Create(text, writerSettings(null)))
 					build(newDocument(), null).WriteTo(xml);
 				writer.write(text.ToString());
@@ -168,11 +168,6 @@ namespace org.eclipse.emf.ecore.xmi.impl
 			domHelper.clear(handler);
 			build((XmlDocument) document.getXmlNode(), domHelper);
 			return document;
-		}
-
-		private string saveEncoding(Map options)
-		{
-			return (string) options.get(XMLResource.OPTION_ENCODING) ?? encoding;
 		}
 
 		private string declarationFor(string encodingName)

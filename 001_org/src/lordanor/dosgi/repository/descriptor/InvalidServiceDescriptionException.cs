@@ -1,0 +1,87 @@
+namespace org.lordanor.dosgi.repository.descriptor
+{
+	[javax.xml.ws.WebFaultAttribute(new object[] {(byte)64, "Ljavax/xml/ws/WebFault;", "name", "InvalidServiceDescriptionException", "targetNamespace", "http://www.lordanor.org/Repository/"})]
+	[System.Serializable]
+	public class InvalidServiceDescriptionException : java.lang.Exception
+	{
+		public const long serialVersionUID = 20101015093835L;
+
+		private org.lordanor.dosgi.repository.descriptor.RepositoryException invalidServiceDescriptionException;
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[IKVM.Attributes.LineNumberTable(new byte[] {5, 104})]
+		private void createInnerException()
+		{
+			createInnerException(-1, null);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[IKVM.Attributes.LineNumberTable(new byte[] {9, 104})]
+		private void createInnerException(string message)
+		{
+			createInnerException(-1, message);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[IKVM.Attributes.LineNumberTable(new byte[] {13, 107, 108, 108})]
+		private void createInnerException(int code, string message)
+		{
+			this.invalidServiceDescriptionException = new org.lordanor.dosgi.repository.descriptor.RepositoryException();
+			this.invalidServiceDescriptionException.setCode(code);
+			this.invalidServiceDescriptionException.setMessage(message);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[IKVM.Attributes.LineNumberTable(new byte[] {159, 163, 104, 102})]
+		public InvalidServiceDescriptionException() : base()
+		{
+			createInnerException();
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[IKVM.Attributes.LineNumberTable(new byte[] {159, 168, 105, 103})]
+		public InvalidServiceDescriptionException(string message) : base(message)
+		{
+			createInnerException(message);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[IKVM.Attributes.LineNumberTable(new byte[] {159, 173, 105, 104})]
+		public InvalidServiceDescriptionException(int code, string message) : base(message)
+		{
+			createInnerException(code, message);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[IKVM.Attributes.LineNumberTable(new byte[] {159, 178, 106, 103})]
+		public InvalidServiceDescriptionException(string message, System.Exception cause) : base(message, cause)
+		{
+			createInnerException(message);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[IKVM.Attributes.LineNumberTable(new byte[] {159, 183, 105, 103})]
+		public InvalidServiceDescriptionException(string message, org.lordanor.dosgi.repository.descriptor.RepositoryException invalidServiceDescriptionException) : base(message)
+		{
+			this.invalidServiceDescriptionException = invalidServiceDescriptionException;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[IKVM.Attributes.LineNumberTable(new byte[] {159, 188, 106, 103})]
+		public InvalidServiceDescriptionException(string message, org.lordanor.dosgi.repository.descriptor.RepositoryException invalidServiceDescriptionException, System.Exception cause) : base(message, cause)
+		{
+			this.invalidServiceDescriptionException = invalidServiceDescriptionException;
+		}
+
+		public virtual org.lordanor.dosgi.repository.descriptor.RepositoryException getFaultInfo()
+		{
+			return invalidServiceDescriptionException;
+		}
+
+		[IKVM.Attributes.HideFromJava]
+		protected InvalidServiceDescriptionException(System.Runtime.Serialization.SerializationInfo _, System.Runtime.Serialization.StreamingContext __) : base(_, __)
+		{
+		}
+	}
+
+}
