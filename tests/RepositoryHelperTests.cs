@@ -104,6 +104,7 @@ namespace Tests
 		{
 			Resource model = NewModel("project/a.xmi", "first");
 			helper.checkInModel(alice, model, java.util.Collections.EMPTY_MAP, "create");
+			System.Threading.Thread.Sleep(10);
 			((DynamicEObjectImpl) model.getContents().get(0)).eSet("name", "second");
 			helper.checkInModel(alice, L(model), java.util.Collections.EMPTY_MAP, "change");
 
@@ -114,6 +115,8 @@ namespace Tests
 			Assert.Equal(new[] { "create", "change" }, log.Select(e => e.getMessage()));
 			Assert.Equal(new[] { "ADDED", "MODIFIED" }, log.Select(e => ((RepositoryLogPath) e.getChangedPaths().get(0)).getAction().name()));
 			Assert.Equal("alice", log[1].getAuthor());
+			DateTimeOffset[] dates = log.Select(e => System.Xml.XmlConvert.ToDateTimeOffset(e.getDate().toXMLFormat())).ToArray();
+			Assert.True(dates[0] < dates[1]);
 		}
 
 		[Fact]
@@ -246,12 +249,16 @@ namespace Tests
 			string change = Path.GetTempFileName();
 			File.WriteAllText(change, "<change:ChangeDescription xmlns:change=\"http://www.eclipse.org/emf/2003/Change\"/>");
 			Assert.True(helper.commitChangeModel(alice, "project/b.xmi", URI.createURI(change), "message-1"));
-			Assert.True(helper.control(alice, URI.createURI("project/b.xmi#/0"), "project/b-part.xmi", "control"));
+			java.util.HashMap map = new java.util.HashMap();
+			map.put("platform:/resource/demo", "project");
+			helper.setProjectPathMap(map);
+			Assert.True(helper.control(alice, URI.createURI("platform:/resource/demo/b.xmi#/0"), "platform:/resource/demo/b-part.xmi", "control"));
 			Assert.False(helper.control(alice, URI.createURI("project/b.xmi#/0"), "project/b-part.xmi", "control again"));
-			Assert.True(helper.uncontrol(alice, URI.createURI("project/b-part.xmi"), "uncontrol"));
+			Assert.True(helper.uncontrol(alice, URI.createURI("platform:/resource/demo/b-part.xmi"), "uncontrol"));
 			Assert.Throws<NonExistingResourceException>(() => helper.uncontrol(alice, URI.createURI("project/b-part.xmi"), "again"));
 			Assert.Equal(new[] { "add b", "message-1" }, Log("project/b.xmi").Select(e => e.getMessage()));
 			Assert.Equal(new[] { "control", "uncontrol" }, Log("project/b-part.xmi").Select(e => e.getMessage()));
+			Assert.Equal("project/b.xmi#/0", ((RepositoryLogPath) Log("project/b-part.xmi")[0].getChangedPaths().get(0)).getCopiedFromPath());
 			File.Delete(change);
 		}
 

@@ -1,6 +1,6 @@
 // Stand-in for the LordaNor repository web service (a host): RepositoryService in-process over
 // in-memory maps. Each path keeps its versions by revision (models, files, directories; a
-// directory also exists where paths lie under it); every change is one revision with one log
+// directory also exists where paths lie under it); every change is one revision with one dated log
 // entry naming its changed paths. Locks belong to the session's user: the name it signed in with
 // through authenticate, else its "username" property, else its id.
 using System.Collections.Generic;
@@ -30,6 +30,7 @@ namespace repository
 		private readonly Dictionary<string, string> users = new Dictionary<string, string>();
 		private readonly List<ServiceProperties> services = new List<ServiceProperties>();
 		private long head;
+		private readonly global::javax.xml.datatype.XMLGregorianCalendar started = now();
 
 		// --- sign-in, state and history ---
 
@@ -84,10 +85,16 @@ namespace repository
 			return history.Keys.Where(p => (p == root || p.StartsWith(root + "/")) && at(p, -1) != null).OrderBy(p => p, System.StringComparer.Ordinal).ToList();
 		}
 
+		private static global::javax.xml.datatype.XMLGregorianCalendar now()
+		{
+			return global::javax.xml.datatype.DatatypeFactory.newInstance().newXMLGregorianCalendar(System.DateTime.UtcNow.ToString("o"));
+		}
+
 		private RepositoryLogEntry begin(Session session, string message)
 		{
 			RepositoryLogEntry entry = new RepositoryLogEntry();
 			entry.setRevision(head + 1);
+			entry.setDate(now());
 			entry.setAuthor(user(session));
 			entry.setMessage(message);
 			return entry;
@@ -458,6 +465,7 @@ namespace repository
 					copy.setRevision(entry.getRevision());
 					copy.setAuthor(entry.getAuthor());
 					copy.setMessage(entry.getMessage());
+					copy.setDate(entry.getDate());
 				}
 				result.add(copy);
 			}
@@ -526,6 +534,8 @@ namespace repository
 				list.add(status);
 			}
 			serviceStatus.value = list;
+			startupDate.value = started;
+			location.value = global::javax.xml.ws.Endpoint.addressOf(this);
 		}
 
 		public virtual bool publishService(Session session, ServiceProperties properties)

@@ -1,8 +1,35 @@
-// Stand-in for javax.xml.datatype.XMLGregorianCalendar: the type of the XML dateTime fields
-// (lock timeouts, start-up dates); nothing here reads or builds one yet.
+// Stand-in for javax.xml.datatype: the XML dateTime fields (lock timeouts, log and start-up dates),
+// built by DatatypeFactory from their lexical form and read back as it.
 namespace javax.xml.datatype
 {
 	public abstract class XMLGregorianCalendar : global::java.lang.Object
 	{
+		public abstract string toXMLFormat();
+	}
+
+	public class DatatypeFactory : global::java.lang.Object
+	{
+		private sealed class Lexical : XMLGregorianCalendar
+		{
+			internal string text;
+
+			public override string toXMLFormat() { return text; }
+		}
+
+		public static DatatypeFactory newInstance() { return new DatatypeFactory(); }
+
+		/// <summary>Fails with IllegalArgumentException where the text is no XML date or time.</summary>
+		public virtual XMLGregorianCalendar newXMLGregorianCalendar(string lexicalRepresentation)
+		{
+			try
+			{
+				global::System.Xml.XmlConvert.ToDateTimeOffset(lexicalRepresentation);
+			}
+			catch (global::System.FormatException e)
+			{
+				throw new global::java.lang.IllegalArgumentException(lexicalRepresentation + ": " + e.Message);
+			}
+			return new Lexical { text = lexicalRepresentation };
+		}
 	}
 }

@@ -58,6 +58,16 @@ namespace javax.xml.ws
 			lock (published)
 				return published.TryGetValue(query < 0 ? address : address.Substring(0, query), out endpoint) ? endpoint.implementor : null;
 		}
+
+		/// <summary>The address an object is published at, or null.</summary>
+		internal static string addressOf(object implementor)
+		{
+			lock (published)
+				foreach (Endpoint endpoint in published.Values)
+					if (endpoint.implementor == implementor)
+						return endpoint.address;
+			return null;
+		}
 	}
 
 	public class Service : global::java.lang.Object

@@ -334,12 +334,12 @@ namespace org.lordanor.core.lib.dosgi
 		/// <summary>Puts the fragment that uri names under control in the file at owner.</summary>
 		public virtual bool control(global::org.lordanor.dosgi.repository.descriptor.Session session, global::org.eclipse.emf.common.util.URI uri, string owner, string comment)
 		{
-			return this.getService().control(session, uri.toString(), owner, comment);
+			return this.getService().control(session, this.getResourceUri(uri).appendFragment(uri.fragment()).toString(), this.path(global::org.eclipse.emf.common.util.URI.createURI(owner)), comment);
 		}
 
 		public virtual bool uncontrol(global::org.lordanor.dosgi.repository.descriptor.Session session, global::org.eclipse.emf.common.util.URI uri, string comment)
 		{
-			return this.getService().uncontrol(session, uri.toString(), comment);
+			return this.getService().uncontrol(session, this.path(uri), comment);
 		}
 
 		/// <summary>The locks on paths starting with owner (a URL prefix; null for all).</summary>
