@@ -90,18 +90,9 @@ namespace Tests
 			Assert.Equal("(attribute long level (getraises Denied) (setraises Denied (:: (:: Bank) Closed)))",
 				Parse("attribute long level getraises ( Denied ) setraises ( Denied , :: Bank :: Closed ) ;", p => p.value_element()));
 			Assert.Equal("(attribute readonly string owner (raises Denied))", Parse("readonly attribute string owner raises ( Denied ) ;", p => p.value_element()));
-			System.IO.TextWriter err = Console.Error;
-			System.IO.StringWriter written = new System.IO.StringWriter();
-			Console.SetError(written);
-			try
-			{
-				Assert.Equal("(attribute long x)", Parse("attribute long x getraises Denied ;", p => p.value_element()));
-			}
-			finally
-			{
-				Console.SetError(err);
-			}
-			Assert.Equal("line 1: expecting (, found 'Denied'", written.ToString().Trim());
+			string ast = null;
+			Assert.Equal("line 1: expecting (, found 'Denied'", Reported(() => ast = Parse("attribute long x getraises Denied ;", p => p.value_element())));
+			Assert.Equal("(attribute long x)", ast);
 		}
 
 		[Fact]
@@ -113,18 +104,26 @@ namespace Tests
 		[Fact]
 		public void TokenOutOfPlaceIsReportedAndParsingGoesOn()
 		{
+			string ast = null;
+			Assert.Equal("line 3: expecting an identifer, found '5'", Reported(() => ast = Parse("struct S {\nlong a ;\nshort 5 ;\nlong b ; }", p => p.type_spec())));
+			Assert.Equal("(struct S long a short long b)", ast);
+		}
+
+		// What the parser reports on standard error while parse runs.
+		private static string Reported(Action parse)
+		{
 			System.IO.TextWriter err = Console.Error;
 			System.IO.StringWriter written = new System.IO.StringWriter();
 			Console.SetError(written);
 			try
 			{
-				Assert.Equal("(struct S long a short long b)", Parse("struct S {\nlong a ;\nshort 5 ;\nlong b ; }", p => p.type_spec()));
+				parse();
 			}
 			finally
 			{
 				Console.SetError(err);
 			}
-			Assert.Equal("line 3: expecting an identifer, found '5'", written.ToString().Trim());
+			return written.ToString().Trim();
 		}
 	}
 }
