@@ -18,17 +18,8 @@ namespace javax.xml.datatype
 
 		public static DatatypeFactory newInstance() { return new DatatypeFactory(); }
 
-		/// <summary>Fails with IllegalArgumentException where the text is no XML date or time.</summary>
 		public virtual XMLGregorianCalendar newXMLGregorianCalendar(string lexicalRepresentation)
 		{
-			try
-			{
-				global::System.Xml.XmlConvert.ToDateTimeOffset(lexicalRepresentation);
-			}
-			catch (global::System.FormatException e)
-			{
-				throw new global::java.lang.IllegalArgumentException(lexicalRepresentation + ": " + e.Message);
-			}
 			return new Lexical { text = lexicalRepresentation };
 		}
 	}
