@@ -57,24 +57,10 @@ namespace Tests
 		}
 
 		[Fact]
-		public void AFailingSourceIsReportedAndLeavesAnEmptyUsableDataSource()
+		public void AFailingSourceFailsTheDataSource()
 		{
-			TextWriter error = System.Console.Error;
-			StringWriter printed = new StringWriter();
-			System.Console.SetError(printed);
-			DefaultLordaNorDataSource data;
-			try
-			{
-				data = new DefaultLordaNorDataSource(URI.createURI("project/broken.txt"), new BrokenSource());
-			}
-			finally
-			{
-				System.Console.SetError(error);
-			}
-			Assert.Contains("source is gone", printed.ToString());
-			Assert.Equal("broken.txt", data.getName());
-			Assert.Equal("project/broken.txt", data.getUri().toString());
-			Assert.Empty(ReadAll(data.getInputStream()));
+			java.lang.RuntimeException e = Assert.Throws<java.lang.RuntimeException>(() => new DefaultLordaNorDataSource(URI.createURI("project/broken.txt"), new BrokenSource()));
+			Assert.Equal("source is gone", ((java.io.IOException) e.InnerException).getMessage());
 		}
 
 		[Fact]

@@ -146,6 +146,7 @@ namespace Tests
 		public void ShutdownClosesTheListenerConnection()
 		{
 			Recorder recorder = new Recorder();
+			LordaNorTopicListener listener = LordaNorTopicListener.getTopicListener(Repository);
 			using (Client client = Ready(recorder))
 			{
 				client.send("SHUTDOWN");
@@ -155,7 +156,10 @@ namespace Tests
 				Assert.Empty(client.replies);
 			}
 			Assert.Empty(recorder.heard);
-			LordaNorTopicListener.getTopicListener(Repository);
+			// One listener at a time: after SHUTDOWN the next call starts a new one, later calls reuse it.
+			LordaNorTopicListener restarted = LordaNorTopicListener.getTopicListener(Repository);
+			Assert.NotSame(listener, restarted);
+			Assert.Same(restarted, LordaNorTopicListener.getTopicListener(Repository));
 		}
 
 		[Fact]

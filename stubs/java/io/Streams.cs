@@ -214,6 +214,12 @@ namespace java.io
 			return true;
 		}
 
+		// The file is deleted when the process ends.
+		public virtual void deleteOnExit()
+		{
+			global::System.AppDomain.CurrentDomain.ProcessExit += (sender, e) => delete();
+		}
+
 		public override string toString() { return path; }
 	}
 

@@ -37,6 +37,9 @@ namespace org.lordanor.core.lib
                      	}
                   	}
                	}
+      		} catch (java.lang.RuntimeException) {
+               // a registered helper class that fails is not hidden behind the internal one
+               throw;
       		} catch (Exception e) {
                // try to get internal helper class
                try 
@@ -84,6 +87,9 @@ namespace org.lordanor.core.lib
                      	}
                   	}
                	}
+      		} catch (java.lang.RuntimeException) {
+               // a registered helper class that fails is not hidden behind the internal one
+               throw;
       		} catch (Exception e) {
                // try to get internal helper class
                try 

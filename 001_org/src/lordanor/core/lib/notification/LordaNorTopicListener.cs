@@ -74,8 +74,11 @@ namespace org.lordanor.core.lib.notification
 			if (org.lordanor.core.lib.notification.LordaNorTopicListener.repositoryLocation == null)
 				org.lordanor.core.lib.notification.LordaNorTopicListener.repositoryLocation = repLocation;
 			string notificationLocation = (string) global::java.lang.System.getenv().get(org.lordanor.core.lib.notification.LordaNorTopicListener.OPTION_NOTIFICATION_LOCATION);
-			org.lordanor.core.lib.notification.LordaNorTopicListener.topicListener = new LordaNorTopicListener(new global::java.lang.StringBuilder("failover://(").append(notificationLocation).append(")?initialReconnectDelay=10000").toString());
-			new TopicListenerThread().start();
+			if (org.lordanor.core.lib.notification.LordaNorTopicListener.topicListener == null)
+			{
+				org.lordanor.core.lib.notification.LordaNorTopicListener.topicListener = new LordaNorTopicListener(new global::java.lang.StringBuilder("failover://(").append(notificationLocation).append(")?initialReconnectDelay=10000").toString());
+				new TopicListenerThread().start();
+			}
 			return org.lordanor.core.lib.notification.LordaNorTopicListener.topicListener;
 		}
 
@@ -95,7 +98,7 @@ namespace org.lordanor.core.lib.notification
 					global::org.apache.activemq.util.ByteSequence byteSequence = ((global::org.apache.activemq.command.ActiveMQBytesMessage) message).getContent();
 					for (int i = 0; i < byteSequence.getData().Length; i++)
 					{
-						msgStr = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(msgStr)).append((char) (sbyte) byteSequence.getData()[i]).toString();
+						msgStr = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(msgStr)).append((char) (byteSequence.getData()[i] & 0xff)).toString();
 					}
 				}
 				string ChangeDescription = null;
@@ -215,6 +218,7 @@ namespace org.lordanor.core.lib.notification
 				try
 				{
 					this.connection.close();
+					org.lordanor.core.lib.notification.LordaNorTopicListener.topicListener = null;
 				}
 				catch (global::System.Exception __ex2)
 				{

@@ -9,6 +9,8 @@ namespace org.lordanor.core.lib.types
 		public DefaultLordaNorDataSource(global::org.eclipse.emf.common.util.URI uri, global::javax.activation.DataSource dataSource) : base()
 		{
 			this.dataSource = dataSource;
+			global::java.io.FileOutputStream tempFileOutputStream = null;
+			global::java.io.InputStream dataInputStream = null;
 			try
 			{
 				string fileName = uri.lastSegment();
@@ -17,8 +19,9 @@ namespace org.lordanor.core.lib.types
 				if (fileName.Length < 3)
 					fileName = fileName + "tmp";
 				this.tempFile = global::java.io.File.createTempFile(fileName, ".lordanor");
-				global::java.io.FileOutputStream tempFileOutputStream = new global::java.io.FileOutputStream(this.tempFile);
-				global::java.io.InputStream dataInputStream = dataSource.getInputStream();
+				this.tempFile.deleteOnExit();
+				tempFileOutputStream = new global::java.io.FileOutputStream(this.tempFile);
+				dataInputStream = dataSource.getInputStream();
 				byte[] buffer = new byte[1024];
 				int length = dataInputStream.read(buffer);
 				while (length > 0)
@@ -26,12 +29,17 @@ namespace org.lordanor.core.lib.types
 					tempFileOutputStream.write(buffer, 0, length);
 					length = dataInputStream.read(buffer);
 				}
-				dataInputStream.close();
-				tempFileOutputStream.close();
 			}
 			catch (global::java.io.IOException e)
 			{
-				global::java.lang.Throwable.instancehelper_printStackTrace(e);
+				throw new global::java.lang.RuntimeException(e);
+			}
+			finally
+			{
+				if (dataInputStream != null)
+					dataInputStream.close();
+				if (tempFileOutputStream != null)
+					tempFileOutputStream.close();
 			}
 			this.uri = uri;
 		}

@@ -103,6 +103,11 @@ namespace org.lordanor.dosgi.invocation.handler
 				org.eclipse.emf.common.util.URI eObjectUri = org.eclipse.emf.common.util.URI.createURI(uri);
 				org.eclipse.emf.common.util.URI resourceUri = org.eclipse.emf.common.util.URI.createURI(resourcePart);
 				org.eclipse.emf.ecore.resource.Resource resource = resourceSet.createResource(resourceUri);
+				if (resource == null)
+				{
+					string message = (new global::java.lang.StringBuilder()).append("Resource for URI ").append((object) resourceUri).append(" does not exist").toString();
+					throw new global::java.lang.RuntimeException(message);
+				}
 				global::java.lang.System.@out.println((new global::java.lang.StringBuilder()).append("++Do check out of eobject: ").append((object) resourceUri).append(" (").append(this.getClass().getName()).append(")").toString());
 				try
 				{
@@ -111,11 +116,6 @@ namespace org.lordanor.dosgi.invocation.handler
 				catch (global::java.lang.Exception e)
 				{
 					throw new global::java.lang.RuntimeException((global::System.Exception) e);
-				}
-				if (resource == null)
-				{
-					string message = (new global::java.lang.StringBuilder()).append("Resource for URI ").append((object) resourceUri).append(" does not exist").toString();
-					throw new global::java.lang.RuntimeException(message);
 				}
 				// Tracking is switched on only when the shared flag asks for it, so a later
 				// isModified check can see changes made after checkout.

@@ -67,8 +67,8 @@ namespace org.lordanor.dosgi.invocation.handler
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal override global::java.lang.Class convertClass(global::java.lang.Class clazz, global::java.lang.reflect.Type type)
 		{
-			// Only parameterised types such as Collection<Foo> are inspected, and the first type
-			// argument that is a Class decides the result; otherwise the declared class is kept.
+			// Only parameterised types such as Collection<Foo> are inspected: a type argument that
+			// is an EObject class gives a String array; otherwise the declared class is kept.
 			if (type is global::java.lang.reflect.ParameterizedType)
 			{
 				global::java.lang.reflect.ParameterizedType pType = (global::java.lang.reflect.ParameterizedType) type;
@@ -83,8 +83,8 @@ namespace org.lordanor.dosgi.invocation.handler
 						if (ikvm.@internal.ClassLiteral<org.eclipse.emf.ecore.EObject>.Value.isAssignableFrom(paramClass))
 						{
 							global::java.lang.System.@out.println((new global::java.lang.StringBuilder()).append("++Replacing ").append(clazz.getName()).append(" with String array (").append(this.getClass().getName()).append(")").toString());
+							return ikvm.@internal.ClassLiteral<string[]>.Value;
 						}
-						return ikvm.@internal.ClassLiteral<string[]>.Value;
 					}
 				}
 			}

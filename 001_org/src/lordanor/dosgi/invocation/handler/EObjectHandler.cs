@@ -28,7 +28,7 @@ namespace org.lordanor.dosgi.invocation.handler
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool isObjectModified(object obj)
 		{
-			return obj is org.eclipse.emf.ecore.EObject && ((org.eclipse.emf.ecore.EObject) obj).eResource().isModified();
+			return obj is org.eclipse.emf.ecore.EObject && ((org.eclipse.emf.ecore.EObject) obj).eResource() != null && ((org.eclipse.emf.ecore.EObject) obj).eResource().isModified();
 		}
 		
 		[LineNumberTable(new byte[]{159, 162, 135, 103, 137, 146})]

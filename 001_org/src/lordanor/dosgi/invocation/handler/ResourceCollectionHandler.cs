@@ -111,9 +111,8 @@ namespace org.lordanor.dosgi.invocation.handler
                         if (ikvm.@internal.ClassLiteral<org.eclipse.emf.ecore.resource.Resource>.Value.isAssignableFrom(cType))
                         {
                             java.lang.System.@out.println(new java.lang.StringBuilder().append("++Replacing ").append(clazz.getName()).append(" with String array (").append(this.GetType().FullName).append(")").toString());
+                            return ikvm.@internal.ClassLiteral<string[]>.Value;
                         }
-                        
-                        return ikvm.@internal.ClassLiteral<string[]>.Value;
                     }
                 }
             }
