@@ -112,7 +112,7 @@ namespace java.io
 		}
 	}
 
-	/// <summary>A Java stream over a .NET stream, for the files and buffers below.</summary>
+	/// <summary>Java's read(byte[], int, int) over a .NET stream: -1 at the end of the stream.</summary>
 	internal sealed class StreamInput
 	{
 		internal static int read(global::System.IO.Stream s, byte[] b, int off, int len)

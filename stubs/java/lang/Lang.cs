@@ -1,4 +1,4 @@
-// Stand-in for the small java.lang classes: StringBuilder, System, Enum, the boxed numbers,
+// Stand-in for the small java.lang classes: StringBuilder, System, Enum, Integer, Long, Boolean,
 // Runnable and Thread.
 namespace java.lang
 {

@@ -1,4 +1,4 @@
-// Stand-in for java.lang.reflect: Type, Method over global::System.Reflection, InvocationTargetException.
+// Stand-in for java.lang.reflect: Type, Method over System.Reflection, InvocationTargetException.
 namespace java.lang.reflect
 {
 	public interface Type
