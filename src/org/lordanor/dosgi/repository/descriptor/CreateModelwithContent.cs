@@ -64,8 +64,7 @@ namespace org.lordanor.dosgi.repository.descriptor
 
 		public virtual void setEnableDependencies(bool value)
 		{
-			byte b = (global::System.Boolean)value ? (byte)1 : (byte)0;
-			this.enableDependencies = b != 0;
+			this.enableDependencies = value;
 		}
 
 		public virtual string getLogMessage()

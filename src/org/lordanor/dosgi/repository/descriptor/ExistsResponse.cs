@@ -35,8 +35,7 @@ namespace org.lordanor.dosgi.repository.descriptor
 
 		public virtual void setExists(bool value)
 		{
-			byte b = (global::System.Boolean)value ? (byte)1 : (byte)0;
-			this.exists = b != 0;
+			this.exists = value;
 		}
 	}
 }

@@ -60,8 +60,7 @@ namespace org.lordanor.dosgi.repository.descriptor
 
 		public virtual void setIncludeCommitMessages(bool value)
 		{
-			byte b = (global::System.Boolean)value ? (byte)1 : (byte)0;
-			this.includeCommitMessages = b != 0;
+			this.includeCommitMessages = value;
 		}
 	}
 }

@@ -85,8 +85,7 @@ namespace org.lordanor.dosgi.repository.descriptor
 
 		public virtual void setChangedPath(bool value)
 		{
-			int num = (value ? 1 : 0);
-			changedPath = num != 0;
+			changedPath = value;
 		}
 
 		public virtual bool isStrictNode()
@@ -96,8 +95,7 @@ namespace org.lordanor.dosgi.repository.descriptor
 
 		public virtual void setStrictNode(bool value)
 		{
-			int num = (value ? 1 : 0);
-			strictNode = num != 0;
+			strictNode = value;
 		}
 
 		public virtual global::java.lang.Long getLimit()

@@ -23,8 +23,7 @@ namespace org.lordanor.dosgi.repository.descriptor
 
 		public virtual void setSuccessful(bool value)
 		{
-			int num = (value ? 1 : 0);
-			successful = num != 0;
+			successful = value;
 		}
 	}
 }

@@ -20,7 +20,7 @@ namespace org.lordanor.dosgi.repository.descriptor
 
 		public virtual void setSuccessful(bool value)
 		{
-			this.successful = (global::System.Convert.ToByte(value) != 0);
+			this.successful = value;
 		}
 
 		protected internal bool successful;
