@@ -7,7 +7,7 @@ namespace org.lordanor.dosgi.repository.descriptor {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 5, 104 })]
         private void createInnerException() {
-            createInnerException(-1, (string)null);
+            createInnerException(-1, null);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 9, 104 })]
