@@ -79,7 +79,7 @@ namespace org.lordanor.dosgi.repository.descriptor
 		}
 
 		[IKVM.Attributes.HideFromJava]
-		protected InvalidRevisionException(System.Runtime.Serialization.SerializationInfo _, System.Runtime.Serialization.StreamingContext __) : base(_, __)
+		protected InvalidRevisionException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
 		{
 		}
 	}

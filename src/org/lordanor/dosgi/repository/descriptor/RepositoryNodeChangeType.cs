@@ -12,8 +12,8 @@ namespace org.lordanor.dosgi.repository.descriptor
 	{
 		[global::IKVM.Attributes.LineNumberTableAttribute(28)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private RepositoryNodeChangeType(string a, int b)
-			: base(a, b)
+		private RepositoryNodeChangeType(string name, int ordinal)
+			: base(name, ordinal)
 		{
 			global::System.GC.KeepAlive(this);
 		}
