@@ -1,4 +1,4 @@
-// Stand-in for the LordaNor repository web service (a host): RepositoryService in-process over
+// Stand-in for the LordaNor repository web service: RepositoryService in-process over
 // in-memory maps. Each path keeps its versions by revision (models, files, directories; a
 // directory also exists where paths lie under it); every change is one revision with one dated log
 // entry naming its changed paths. Locks belong to the session's user: the name it signed in with
