@@ -4,7 +4,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 {
 	public sealed partial class IDLParser:antlr.LLkParser, IDLTokenTypes
 	{
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 29, 127, 10})]
 		private static long[] mk_tokenSet_47()
 		{
@@ -19,7 +19,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			return data;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 34, 120})]
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_48()
 		{
 			// A two-word set spans token types 0 to 127 only. The array length is capacity, not
@@ -28,7 +28,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			long[] data = new long[]{4611791571543818256L, (long) (0L)};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 39, 127, 10})]
 		private static long[] mk_tokenSet_49()
 		{
@@ -37,7 +37,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			long[] data = new long[]{5242233697708781554L, 548750123274L, (long) (0L), (long) (0L)};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 44, 117})]
 		private static long[] mk_tokenSet_50()
 		{
@@ -45,28 +45,28 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			return data;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 49, 127, 7})]
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_51()
 		{
 			long[] data = new long[]{- 7421940981999394816L, 3073L, (long) (0L), (long) (0L)};
 			return data;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 54, 120})]
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_52()
 		{
 			long[] data = new long[]{432345564227575808L, (long) (0L)};
 			return data;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 59, 117})]
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_53()
 		{
 			// A two-word set whose second word is zero holds only token types below 64.
 			long[] data = new long[]{40960L, (long) (0L)};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 64, 120})]
 		private static long[] mk_tokenSet_54()
 		{
@@ -74,7 +74,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			return data;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 69, 127, 0})]
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_55()
 		{
 			// The first word equals that of set 50. The only difference is the one bit in word 1,
@@ -82,28 +82,28 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			long[] data = new long[]{32784L, 2L, (long) (0L), (long) (0L)};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 74, 127, 7})]
 		private static long[] mk_tokenSet_56()
 		{
 			long[] data = new long[]{- 9205366434438119424L, 2081L, (long) (0L), (long) (0L)};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 79, 127, 1})]
 		private static long[] mk_tokenSet_57()
 		{
 			long[] data = new long[]{16L, 768L, (long) (0L), (long) (0L)};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 84, 127, 7})]
 		private static long[] mk_tokenSet_58()
 		{
 			long[] data = new long[]{- 8574855889453637632L, 598861881L, (long) (0L), (long) (0L)};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 89, 127, 7})]
 		private static long[] mk_tokenSet_59()
 		{
@@ -111,14 +111,14 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			return data;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 94, 127, 10})]
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_60()
 		{
 			long[] data = new long[]{- 6196953336277385230L, 548749731849L, (long) (0L), (long) (0L)};
 			return data;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 99, 127, 7})]
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_61()
 		{
 			// This differs from set 61's close neighbour, set 58, only in the first word. The
@@ -126,7 +126,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			long[] data = new long[]{- 8574855889462026240L, 598861881L, (long) (0L), (long) (0L)};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 104, 127, 7})]
 		private static long[] mk_tokenSet_62()
 		{
@@ -136,27 +136,27 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			return data;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 109, 127, 10})]
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_63()
 		{
 			long[] data = new long[]{- 6196953336286855182L, 549348567097L, (long) (0L), (long) (0L)};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 114, 127, 1})]
 		private static long[] mk_tokenSet_64()
 		{
 			long[] data = new long[]{16L, 262144L, (long) (0L), (long) (0L)};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 119, 127, 4})]
 		private static long[] mk_tokenSet_65()
 		{
 			long[] data = new long[]{4096L, 134217728L, (long) (0L), (long) (0L)};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 124, 127, 0})]
 		private static long[] mk_tokenSet_66()
 		{
@@ -165,7 +165,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			return data;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 129, 127, 4})]
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_67()
 		{
 			// This shares its second word with set 66. Its first word adds members below 64 that
@@ -173,14 +173,14 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			long[] data = new long[]{8192L, 61964288L, (long) (0L), (long) (0L)};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 134, 127, 7})]
 		private static long[] mk_tokenSet_68()
 		{
 			long[] data = new long[]{- 8574855889465180160L, 536995897L, (long) (0L), (long) (0L)};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 139, 127, 4})]
 		private static long[] mk_tokenSet_69()
 		{
@@ -188,7 +188,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			return data;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 144, 127, 7})]
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_70()
 		{
 			// This shares its second word with set 68, so the two sets agree on token types 64 to
@@ -196,7 +196,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			long[] data = new long[]{- 8574855889465171968L, 536995897L, (long) (0L), (long) (0L)};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 149, 117})]
 		private static long[] mk_tokenSet_71()
 		{

@@ -27,283 +27,283 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		}
 
 		// Sets 22, 26-30, 32, 33, 42 and 44-46 have no user among the rules here and stay empty.
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_0()
 		{
 			long[] data = new long[]{4683743887234953232L, 8589934598L, 0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_1()
 		{
 			long[] data = new long[]{4611686293054345232L, 8589934596L, 0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_2()
 		{
 			long[] data = new long[]{36864L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_3()
 		{
 			long[] data = new long[]{561152L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_4()
 		{
 			long[] data = new long[]{14355223812243456L, 2048L, 0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_5()
 		{
 			long[] data = new long[]{4611721202816417792L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_6()
 		{
 			long[] data = new long[]{844424930131968L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_7()
 		{
 			long[] data = new long[]{16809984L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_8()
 		{
 			long[] data = new long[]{16L, 512L, 0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_9()
 		{
 			long[] data = new long[]{131088L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_10()
 		{
 			long[] data = new long[]{16L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_11()
 		{
 			long[] data = new long[]{16777216L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_12()
 		{
 			long[] data = new long[]{-6989595417771835392L, 3073L, 0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_13()
 		{
 			long[] data = new long[]{16908304L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_14()
 		{
 			long[] data = new long[]{16810000L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_15()
 		{
 			long[] data = new long[]{1649267441664L, 548682072064L, 0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_16()
 		{
 			long[] data = new long[]{4096L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_17()
 		{
 			long[] data = new long[]{-8574855889469374464L, 124985L, 0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_18()
 		{
 			long[] data = new long[]{4611686293053685776L, 4L, 0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_19()
 		{
 			long[] data = new long[]{-7421940981999403008L, 3073L, 0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_20()
 		{
 			long[] data = new long[]{1649276026880L, 548682072064L, 0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_21()
 		{
 			long[] data = new long[]{-9205366434438119424L, 2049L, 0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_22()
 		{
 			long[] data = new long[]{0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_23()
 		{
 			long[] data = new long[]{131072L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_24()
 		{
 			long[] data = new long[]{-8574855889462026240L, 124985L, 0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_25()
 		{
 			long[] data = new long[]{528384L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_26()
 		{
 			long[] data = new long[]{0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_27()
 		{
 			long[] data = new long[]{0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_28()
 		{
 			long[] data = new long[]{0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_29()
 		{
 			long[] data = new long[]{0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_30()
 		{
 			long[] data = new long[]{0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_31()
 		{
 			long[] data = new long[]{131072L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_32()
 		{
 			long[] data = new long[]{0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_33()
 		{
 			long[] data = new long[]{0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_34()
 		{
 			long[] data = new long[]{4611686018444214288L, 4L, 0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_35()
 		{
 			long[] data = new long[]{4611686018444328960L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_36()
 		{
 			long[] data = new long[]{4611686018427551744L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_37()
 		{
 			long[] data = new long[]{4611686018712649744L, 4L, 0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_38()
 		{
 			long[] data = new long[]{4611686019249520656L, 4L, 0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_39()
 		{
 			long[] data = new long[]{4611686020323262480L, 4L, 0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_40()
 		{
 			long[] data = new long[]{4611686026765713424L, 4L, 0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_41()
 		{
 			long[] data = new long[]{4611686052535517200L, 4L, 0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_42()
 		{
 			long[] data = new long[]{0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_43()
 		{
 			long[] data = new long[]{4611686018427420672L, 4L, 0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_44()
 		{
 			long[] data = new long[]{0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_45()
 		{
 			long[] data = new long[]{0L, 0L};
 			return data;
 		}
-		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers) (global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_46()
 		{
 			long[] data = new long[]{0L, 0L};
