@@ -13,7 +13,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			// would be word 1, bit 6. A negative word only means its top bit is set, which in word
 			// 0 is token type 63. The two trailing zero words add capacity up to type 255 without
 			// adding members.
-			long[] data = new long[]{- 2377900603386646542L, 549348962299L, (long) (0L), (long) (0L)};
+			long[] data = new long[]{-2377900603386646542L, 549348962299L, 0L, 0L};
 			// A new array is built on every call. The static constructor calls each maker once and
 			// hands the result straight to its BitSet, so no other code holds this array.
 			return data;
@@ -25,7 +25,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			// A two-word set spans token types 0 to 127 only. The array length is capacity, not
 			// membership, so a two-word and a four-word set with the same nonzero words hold the
 			// same token types.
-			long[] data = new long[]{4611791571543818256L, (long) (0L)};
+			long[] data = new long[]{4611791571543818256L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
@@ -34,28 +34,28 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		{
 			// Like the other four-word sets, only the first two words hold members, which keeps
 			// every member below token type 128.
-			long[] data = new long[]{5242233697708781554L, 548750123274L, (long) (0L), (long) (0L)};
+			long[] data = new long[]{5242233697708781554L, 548750123274L, 0L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 44, 117})]
 		private static long[] mk_tokenSet_50()
 		{
-			long[] data = new long[]{32784L, (long) (0L)};
+			long[] data = new long[]{32784L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 49, 127, 7})]
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_51()
 		{
-			long[] data = new long[]{- 7421940981999394816L, 3073L, (long) (0L), (long) (0L)};
+			long[] data = new long[]{-7421940981999394816L, 3073L, 0L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 54, 120})]
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_52()
 		{
-			long[] data = new long[]{432345564227575808L, (long) (0L)};
+			long[] data = new long[]{432345564227575808L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 59, 117})]
@@ -63,14 +63,14 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		private static long[] mk_tokenSet_53()
 		{
 			// A two-word set whose second word is zero holds only token types below 64.
-			long[] data = new long[]{40960L, (long) (0L)};
+			long[] data = new long[]{40960L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 64, 120})]
 		private static long[] mk_tokenSet_54()
 		{
-			long[] data = new long[]{4611686018427387904L, (long) (0L)};
+			long[] data = new long[]{4611686018427387904L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 69, 127, 0})]
@@ -79,42 +79,42 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		{
 			// The first word equals that of set 50. The only difference is the one bit in word 1,
 			// which adds a single token type between 64 and 127.
-			long[] data = new long[]{32784L, 2L, (long) (0L), (long) (0L)};
+			long[] data = new long[]{32784L, 2L, 0L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 74, 127, 7})]
 		private static long[] mk_tokenSet_56()
 		{
-			long[] data = new long[]{- 9205366434438119424L, 2081L, (long) (0L), (long) (0L)};
+			long[] data = new long[]{-9205366434438119424L, 2081L, 0L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 79, 127, 1})]
 		private static long[] mk_tokenSet_57()
 		{
-			long[] data = new long[]{16L, 768L, (long) (0L), (long) (0L)};
+			long[] data = new long[]{16L, 768L, 0L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 84, 127, 7})]
 		private static long[] mk_tokenSet_58()
 		{
-			long[] data = new long[]{- 8574855889453637632L, 598861881L, (long) (0L), (long) (0L)};
+			long[] data = new long[]{-8574855889453637632L, 598861881L, 0L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 89, 127, 7})]
 		private static long[] mk_tokenSet_59()
 		{
-			long[] data = new long[]{- 5116097972785709040L, 4262945L, (long) (0L), (long) (0L)};
+			long[] data = new long[]{-5116097972785709040L, 4262945L, 0L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 94, 127, 10})]
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_60()
 		{
-			long[] data = new long[]{- 6196953336277385230L, 548749731849L, (long) (0L), (long) (0L)};
+			long[] data = new long[]{-6196953336277385230L, 548749731849L, 0L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 99, 127, 7})]
@@ -123,7 +123,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		{
 			// This differs from set 61's close neighbour, set 58, only in the first word. The
 			// second words match, so the two sets agree on every token type from 64 to 127.
-			long[] data = new long[]{- 8574855889462026240L, 598861881L, (long) (0L), (long) (0L)};
+			long[] data = new long[]{-8574855889462026240L, 598861881L, 0L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
@@ -132,28 +132,28 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		{
 			// This shares its second word with set 59, so the two sets agree on every token type
 			// from 64 to 127 and differ only below 64.
-			long[] data = new long[]{- 5116097972785676272L, 4262945L, (long) (0L), (long) (0L)};
+			long[] data = new long[]{-5116097972785676272L, 4262945L, 0L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 109, 127, 10})]
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_63()
 		{
-			long[] data = new long[]{- 6196953336286855182L, 549348567097L, (long) (0L), (long) (0L)};
+			long[] data = new long[]{-6196953336286855182L, 549348567097L, 0L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 114, 127, 1})]
 		private static long[] mk_tokenSet_64()
 		{
-			long[] data = new long[]{16L, 262144L, (long) (0L), (long) (0L)};
+			long[] data = new long[]{16L, 262144L, 0L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 119, 127, 4})]
 		private static long[] mk_tokenSet_65()
 		{
-			long[] data = new long[]{4096L, 134217728L, (long) (0L), (long) (0L)};
+			long[] data = new long[]{4096L, 134217728L, 0L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
@@ -161,7 +161,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		private static long[] mk_tokenSet_66()
 		{
 			// A zero first word means none of the token types 0 to 63 are in this set.
-			long[] data = new long[]{0L, 61964288L, (long) (0L), (long) (0L)};
+			long[] data = new long[]{0L, 61964288L, 0L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 129, 127, 4})]
@@ -170,21 +170,21 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		{
 			// This shares its second word with set 66. Its first word adds members below 64 that
 			// set 66 lacks, because set 66's first word is zero.
-			long[] data = new long[]{8192L, 61964288L, (long) (0L), (long) (0L)};
+			long[] data = new long[]{8192L, 61964288L, 0L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 134, 127, 7})]
 		private static long[] mk_tokenSet_68()
 		{
-			long[] data = new long[]{- 8574855889465180160L, 536995897L, (long) (0L), (long) (0L)};
+			long[] data = new long[]{-8574855889465180160L, 536995897L, 0L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 139, 127, 4})]
 		private static long[] mk_tokenSet_69()
 		{
-			long[] data = new long[]{524288L, 134217728L, (long) (0L), (long) (0L)};
+			long[] data = new long[]{524288L, 134217728L, 0L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 144, 127, 7})]
@@ -193,14 +193,14 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		{
 			// This shares its second word with set 68, so the two sets agree on token types 64 to
 			// 127.
-			long[] data = new long[]{- 8574855889465171968L, 536995897L, (long) (0L), (long) (0L)};
+			long[] data = new long[]{-8574855889465171968L, 536995897L, 0L, 0L};
 			return data;
 		}
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 149, 117})]
 		private static long[] mk_tokenSet_71()
 		{
-			long[] data = new long[]{544784L, (long) (0L)};
+			long[] data = new long[]{544784L, 0L};
 			return data;
 		}
 
