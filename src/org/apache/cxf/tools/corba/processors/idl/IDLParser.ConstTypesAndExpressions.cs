@@ -4,14 +4,8 @@ namespace org.apache.cxf.tools.corba.processors.idl
 
 	public sealed partial class IDLParser : antlr.LLkParser, IDLTokenTypes
 	{
-		/// <summary>
-		/// Parses a single token 50 as a leaf node. Every rule here leaves its subtree in returnAST
-		/// for the caller to pick up.
-		/// </summary>
 		public void boolean_type()
 		{
-			// Cleared first, so a caller never reads a subtree left over from an earlier rule if
-			// this one fails.
 			this.returnAST = null;
 			antlr.ASTPair ast = new antlr.ASTPair();
 			antlr.collections.AST boolean_type_AST = null;
@@ -25,19 +19,12 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			}
 			catch (antlr.RecognitionException exception)
 			{
-				// While a syntactic predicate is guessing, the error has to reach the predicate so
-				// that the alternative is rejected. Reporting and recovering here would make the
-				// guess look successful.
 				if (this.inputState.guessing != 0)
 				{
 					throw;
 				}
 				this.reportError(exception);
-				// Consuming one token before resynchronising means every error moves the input
-				// forward, so recovery cannot loop on the same token.
 				this.consume();
-				// Skips to a token in this rule's follow set so the calling rule can carry on. The
-				// subtree stays null, and that null is what returnAST gets.
 				this.consumeUntil(_tokenSet_35);
 			}
 			this.returnAST = boolean_type_AST;
@@ -267,7 +254,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				}
 				else
 				{
-					// Anything that is not 45 45 at this point has no viable alternative.
 					if (this.LA(1) != 45 || this.LA(2) != 45)
 					{
 						throw new antlr.NoViableAltException(this.LT(1), this.getFilename());
@@ -551,8 +537,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				this.unary_expr();
 				this.astFactory.addASTChild(ast, this.returnAST);
-				// The range test depends on tokens 35, 36 and 37 being consecutive numbers. If
-				// they were renumbered, this test and the switch would both need to change.
 				while (this.LA(1) >= 35 && this.LA(1) <= 37)
 				{
 					switch (this.LA(1))

@@ -8,23 +8,13 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 29, 127, 10})]
 		private static long[] mk_tokenSet_47()
 		{
-			// Each long is one 64-bit word of an antlr BitSet. Word i holds token types 64*i to
-			// 64*i+63, and bit b set means type 64*i+b is in the set. For example, token type 70
-			// would be word 1, bit 6. A negative word only means its top bit is set, which in word
-			// 0 is token type 63. The two trailing zero words add capacity up to type 255 without
-			// adding members.
 			long[] data = new long[]{-2377900603386646542L, 549348962299L, 0L, 0L};
-			// A new array is built on every call. The static constructor calls each maker once and
-			// hands the result straight to its BitSet, so no other code holds this array.
 			return data;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 34, 120})]
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_48()
 		{
-			// A two-word set spans token types 0 to 127 only. The array length is capacity, not
-			// membership, so a two-word and a four-word set with the same nonzero words hold the
-			// same token types.
 			long[] data = new long[]{4611791571543818256L, 0L};
 			return data;
 		}
@@ -32,8 +22,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 39, 127, 10})]
 		private static long[] mk_tokenSet_49()
 		{
-			// Like the other four-word sets, only the first two words hold members, which keeps
-			// every member below token type 128.
 			long[] data = new long[]{5242233697708781554L, 548750123274L, 0L, 0L};
 			return data;
 		}
@@ -62,7 +50,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_53()
 		{
-			// A two-word set whose second word is zero holds only token types below 64.
 			long[] data = new long[]{40960L, 0L};
 			return data;
 		}
@@ -77,8 +64,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_55()
 		{
-			// The first word equals that of set 50. The only difference is the one bit in word 1,
-			// which adds a single token type between 64 and 127.
 			long[] data = new long[]{32784L, 2L, 0L, 0L};
 			return data;
 		}
@@ -121,8 +106,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_61()
 		{
-			// This differs from set 61's close neighbour, set 58, only in the first word. The
-			// second words match, so the two sets agree on every token type from 64 to 127.
 			long[] data = new long[]{-8574855889462026240L, 598861881L, 0L, 0L};
 			return data;
 		}
@@ -130,8 +113,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 104, 127, 7})]
 		private static long[] mk_tokenSet_62()
 		{
-			// This shares its second word with set 59, so the two sets agree on every token type
-			// from 64 to 127 and differ only below 64.
 			long[] data = new long[]{-5116097972785676272L, 4262945L, 0L, 0L};
 			return data;
 		}
@@ -160,7 +141,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{187, 124, 127, 0})]
 		private static long[] mk_tokenSet_66()
 		{
-			// A zero first word means none of the token types 0 to 63 are in this set.
 			long[] data = new long[]{0L, 61964288L, 0L, 0L};
 			return data;
 		}
@@ -168,8 +148,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_67()
 		{
-			// This shares its second word with set 66. Its first word adds members below 64 that
-			// set 66 lacks, because set 66's first word is zero.
 			long[] data = new long[]{8192L, 61964288L, 0L, 0L};
 			return data;
 		}
@@ -191,8 +169,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static long[] mk_tokenSet_70()
 		{
-			// This shares its second word with set 68, so the two sets agree on token types 64 to
-			// 127.
 			long[] data = new long[]{-8574855889465171968L, 536995897L, 0L, 0L};
 			return data;
 		}
@@ -205,55 +181,26 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		}
 
 
-		/// <summary>
-		/// This only chains to the (TokenBuffer, int) overload with a lookahead depth of 4. Any
-		/// setup added there also runs for parsers built from a token buffer.
-		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{159, 182, 104})]
 		public IDLParser(antlr.TokenBuffer tokenBuf):this(tokenBuf, 4)
 		{
 		}
 
-		/// <summary>
-		/// This passes a lookahead depth of 4 to the base parser, the same depth the token-buffer
-		/// constructor asks for. Parsers built from the same ParserSharedInputState read from one
-		/// shared input position.
-		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{5, 106, 107, 102, 113})]
 		public IDLParser(antlr.ParserSharedInputState state):base(state, 4)
 		{
-			// The base parser uses tokenNames to turn token types into text in error reports.
-			// Assigning the shared static array means every instance shows the same names.
 			tokenNames = _tokenNames;
-			// The token-type-to-AST-class map is built before the factory is made, so the map
-			// handed to the factory on the next line is already filled in. Swapping these two
-			// lines would give the factory the map before it is built.
 			buildTokenTypeASTClassMap();
-			// A new ASTFactory is made for each parser instance, so tree nodes made by one parser
-			// do not come from another parser's factory.
 			astFactory = new antlr.ASTFactory(getTokenTypeToASTClassMap());
 		}
 
-		/// <summary>
-		/// The static constructor runs once, before the first IDLParser is created or a static
-		/// member is used. The token names and lookahead sets are therefore ready before any
-		/// instance constructor copies _tokenNames.
-		/// </summary>
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{185, 181, 255, 163, 193, 160, 128, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69, 239, 69})]
         static IDLParser()
 		{
 			{
-				// The index into this array is the token type, so entries can only be added,
-				// removed or reordered together with the numbering in IDLTokenTypes. Otherwise
-				// error reports would name the wrong token. Entries 0 and 2 only keep the indexes
-				// aligned. Entries wrapped in double quotes are keyword literals; the bare ones
-				// are punctuation or readable descriptions of a token class.
 				_tokenNames = new System.String[]{@"<0>", @"EOF", @"<2>", @"NULL_TREE_LOOKAHEAD", @";", @"""abstract""", @"""local""", @"""interface""", @"""custom""", @"""valuetype""", @"""eventtype""", @"""module""", @"{", @"}", @":", @",", @"::", @"an identifer", @"""truncatable""", @"""supports""", @"""public""", @"""private""", @"""factory""", @"(", @")", @"""in""", @"""const""", @"=", @"|", @"^", @"&", @"<<", @">>", @"+", @"-", @"*", @"/", @"%", @"~", @"""TRUE""", @"""FALSE""", @"""typedef""", @"""native""", @"""float""", @"""double""", @"""long""", @"""short""", @"""unsigned""", @"""char""", @"""wchar""", @"""boolean""", @"""octet""", @"""any""", @"""Object""", @"""struct""", @"""union""", @"""switch""", @"""case""", @"""default""", @"""enum""", @"""sequence""", @"<", @">", @"""string""", @"""wstring""", @"[", @"]", @"""exception""", @"""oneway""", @"""void""", @"""out""", @"""inout""", @"""raises""", @"""context""", @"""fixed""", @"""ValueBase""", @"""import""", @"""typeid""", @"""typeprefix""", @"""readonly""", @"""attribute""", @"""getraises""", @"""setraises""", @"""component""", @"""provides""", @"""uses""", @"""multiple""", @"""emits""", @"""publishes""", @"""consumes""", @"""home""", @"""manages""", @"""primarykey""", @"""finder""", @"an integer value", @"an octal value", @"a hexadecimal value value", @"a string literal", @"a wide string literal", @"a character literal", @"a wide character literal", @"FIXED", @"a floating point value", @"?", @".", @"!", @"white space", @"a preprocessor directive", @"a comment", @"a comment", @"an escape sequence", @"an escaped character value", @"a digit", @"a non-zero digit", @"an octal digit", @"a hexadecimal digit", @"an escaped identifer"};
-				// Each _tokenSet_N is filled from mk_tokenSet_N of the same number, so a set's
-				// field and its maker must keep matching numbers. All sets are filled here, before
-				// any parser instance exists.
 				_tokenSet_0 = new antlr.collections.impl.BitSet(mk_tokenSet_0());
 				_tokenSet_1 = new antlr.collections.impl.BitSet(mk_tokenSet_1());
 				_tokenSet_2 = new antlr.collections.impl.BitSet(mk_tokenSet_2());

@@ -10,8 +10,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		// RPAREN
 		public void  context_expr() //throws RecognitionException, TokenStreamException
 		{
-			// Callers read returnAST right after each sub-rule call, so it is cleared first to
-			// keep a stale tree from an earlier rule from being attached.
 			returnAST = null;
 			antlr.ASTPair currentAST = new antlr.ASTPair();
 			antlr.collections.AST context_expr_AST = null;
@@ -30,18 +28,10 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			}
 			catch (antlr.RecognitionException ex)
 			{
-				// During a syntactic-predicate guess the error is rethrown instead of reported, so
-				// the enclosing guess fails and the caller tries another alternative; reporting
-				// here would log errors for input that later parses another way.
 				if (0 == inputState.guessing)
 				{
 					reportError(ex);
-					// One token is consumed before skipping so recovery always moves forward, even
-					// when the offending token is itself in the follow set; without it the parser
-					// could loop on the same token.
 					consume();
-					// Recovery skips to tokens that may legally follow this rule, so the caller
-					// can carry on after the bad clause.
 					consumeUntil(_tokenSet_10);
 				}
 				else
@@ -49,8 +39,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					throw;
 				}
 			}
-			// After a recovered error context_expr_AST is still null, so the caller receives no
-			// tree for this clause.
 			returnAST = context_expr_AST;
 		}
 		
@@ -100,9 +88,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			antlr.collections.AST value_element_AST = null;
 			try
 			{
-				// One token of lookahead chooses the branch, so these three case groups must stay
-				// disjoint; the state-member and initialiser cases must match the tokens those
-				// rules begin with.
 				switch ( LA(1) )
 				{
 					case 16:
@@ -189,8 +174,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				value_inheritance_spec();
 				astFactory.addASTChild(currentAST, returnAST);
 				match(12);
-				// The body may be empty; the loop stops at the first token outside _tokenSet_17,
-				// which must then be the closing token.
 				while (_tokenSet_17.member(LA(1)))
 				{
 					export();
@@ -381,8 +364,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					{
 						simple_type_spec();
 						astFactory.addASTChild(currentAST, returnAST);
-						// The tree is taken inside each branch; on the error path type_spec_AST
-						// stays null.
 						type_spec_AST = (AST)currentAST.root;
 						break;
 					}
@@ -586,7 +567,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 						throw new antlr.NoViableAltException(LT(1), getFilename());
 					}
 				}
-				// With neither clause present no child is added, so the returned tree is null.
 				value_inheritance_spec_AST = (AST)currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
@@ -630,8 +610,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 						match(18);
 						break;
 					}
-					// A name starts here straight away, the same tokens simple_type_spec sends to
-					// scoped_name.
 					case 16:
 					case 17:
 					{
