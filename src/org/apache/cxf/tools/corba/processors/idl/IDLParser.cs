@@ -24,7 +24,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				string_literal_list();
 				astFactory.addASTChild(currentAST, returnAST);
 				match(24);
-				context_expr_AST = (AST)currentAST.root;
+				context_expr_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
 			{
@@ -60,7 +60,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				astFactory.addASTChild(currentAST, returnAST);
 				value_inheritance_spec();
 				astFactory.addASTChild(currentAST, returnAST);
-				value_header_AST = (AST)currentAST.root;
+				value_header_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
 			{
@@ -142,7 +142,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 						throw new antlr.NoViableAltException(LT(1), getFilename());
 					}
 				}
-				value_element_AST = (AST)currentAST.root;
+				value_element_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
 			{
@@ -180,7 +180,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					astFactory.addASTChild(currentAST, returnAST);
 				}
 				match(13);
-				value_abs_full_dcl_AST = (AST)currentAST.root;
+				value_abs_full_dcl_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
 			{
@@ -237,7 +237,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				declarators();
 				astFactory.addASTChild(currentAST, returnAST);
 				match(4);
-				state_member_AST = (AST)currentAST.root;
+				state_member_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
 			{
@@ -314,7 +314,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					}
 				}
 				match(4);
-				init_dcl_AST = (AST)currentAST.root;
+				init_dcl_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
 			{
@@ -364,7 +364,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					{
 						simple_type_spec();
 						astFactory.addASTChild(currentAST, returnAST);
-						type_spec_AST = (AST)currentAST.root;
+						type_spec_AST = currentAST.root;
 						break;
 					}
 					case 54:
@@ -373,7 +373,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					{
 						constr_type_spec();
 						astFactory.addASTChild(currentAST, returnAST);
-						type_spec_AST = (AST)currentAST.root;
+						type_spec_AST = currentAST.root;
 						break;
 					}
 					default:
@@ -424,7 +424,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					{
 						base_type_spec();
 						astFactory.addASTChild(currentAST, returnAST);
-						simple_type_spec_AST = (AST)currentAST.root;
+						simple_type_spec_AST = currentAST.root;
 						break;
 					}
 					case 60:
@@ -434,7 +434,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					{
 						template_type_spec();
 						astFactory.addASTChild(currentAST, returnAST);
-						simple_type_spec_AST = (AST)currentAST.root;
+						simple_type_spec_AST = currentAST.root;
 						break;
 					}
 					case 16:
@@ -442,7 +442,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					{
 						scoped_name();
 						astFactory.addASTChild(currentAST, returnAST);
-						simple_type_spec_AST = (AST)currentAST.root;
+						simple_type_spec_AST = currentAST.root;
 						break;
 					}
 					default:
@@ -480,21 +480,21 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					{
 						struct_type();
 						astFactory.addASTChild(currentAST, returnAST);
-						constr_type_spec_AST = (AST)currentAST.root;
+						constr_type_spec_AST = currentAST.root;
 						break;
 					}
 					case 55:
 					{
 						union_type();
 						astFactory.addASTChild(currentAST, returnAST);
-						constr_type_spec_AST = (AST)currentAST.root;
+						constr_type_spec_AST = currentAST.root;
 						break;
 					}
 					case 59:
 					{
 						enum_type();
 						astFactory.addASTChild(currentAST, returnAST);
-						constr_type_spec_AST = (AST)currentAST.root;
+						constr_type_spec_AST = currentAST.root;
 						break;
 					}
 					default:
@@ -567,7 +567,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 						throw new antlr.NoViableAltException(LT(1), getFilename());
 					}
 				}
-				value_inheritance_spec_AST = (AST)currentAST.root;
+				value_inheritance_spec_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
 			{
@@ -630,7 +630,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					value_name();
 					astFactory.addASTChild(currentAST, returnAST);
 				}
-				value_value_inheritance_spec_AST = (AST)currentAST.root;
+				value_value_inheritance_spec_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
 			{
@@ -671,7 +671,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					interface_name();
 					astFactory.addASTChild(currentAST, returnAST);
 				}
-				value_interface_inheritance_spec_AST = (AST)currentAST.root;
+				value_interface_inheritance_spec_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
 			{
