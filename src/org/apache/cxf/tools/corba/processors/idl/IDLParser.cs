@@ -10,8 +10,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 		// RPAREN
 		public void  context_expr() //throws RecognitionException, TokenStreamException
 		{
-			// Callers read returnAST right after each sub-rule call, so it is cleared first to
-			// keep a stale tree from an earlier rule from being attached.
 			returnAST = null;
 			antlr.ASTPair currentAST = new antlr.ASTPair();
 			antlr.collections.AST context_expr_AST = null;
@@ -26,22 +24,14 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				string_literal_list();
 				astFactory.addASTChild(currentAST, returnAST);
 				match(24);
-				context_expr_AST = (AST)currentAST.root;
+				context_expr_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
 			{
-				// During a syntactic-predicate guess the error is rethrown instead of reported, so
-				// the enclosing guess fails and the caller tries another alternative; reporting
-				// here would log errors for input that later parses another way.
 				if (0 == inputState.guessing)
 				{
 					reportError(ex);
-					// One token is consumed before skipping so recovery always moves forward, even
-					// when the offending token is itself in the follow set; without it the parser
-					// could loop on the same token.
 					consume();
-					// Recovery skips to tokens that may legally follow this rule, so the caller
-					// can carry on after the bad clause.
 					consumeUntil(_tokenSet_10);
 				}
 				else
@@ -49,8 +39,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					throw;
 				}
 			}
-			// After a recovered error context_expr_AST is still null, so the caller receives no
-			// tree for this clause.
 			returnAST = context_expr_AST;
 		}
 		
@@ -72,7 +60,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				astFactory.addASTChild(currentAST, returnAST);
 				value_inheritance_spec();
 				astFactory.addASTChild(currentAST, returnAST);
-				value_header_AST = (AST)currentAST.root;
+				value_header_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
 			{
@@ -100,9 +88,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			antlr.collections.AST value_element_AST = null;
 			try
 			{
-				// One token of lookahead chooses the branch, so these three case groups must stay
-				// disjoint; the state-member and initialiser cases must match the tokens those
-				// rules begin with.
 				switch ( LA(1) )
 				{
 					case 16:
@@ -157,7 +142,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 						throw new antlr.NoViableAltException(LT(1), getFilename());
 					}
 				}
-				value_element_AST = (AST)currentAST.root;
+				value_element_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
 			{
@@ -189,15 +174,13 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				value_inheritance_spec();
 				astFactory.addASTChild(currentAST, returnAST);
 				match(12);
-				// The body may be empty; the loop stops at the first token outside _tokenSet_17,
-				// which must then be the closing token.
 				while (_tokenSet_17.member(LA(1)))
 				{
 					export();
 					astFactory.addASTChild(currentAST, returnAST);
 				}
 				match(13);
-				value_abs_full_dcl_AST = (AST)currentAST.root;
+				value_abs_full_dcl_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
 			{
@@ -254,7 +237,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				declarators();
 				astFactory.addASTChild(currentAST, returnAST);
 				match(4);
-				state_member_AST = (AST)currentAST.root;
+				state_member_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
 			{
@@ -331,7 +314,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					}
 				}
 				match(4);
-				init_dcl_AST = (AST)currentAST.root;
+				init_dcl_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
 			{
@@ -381,9 +364,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					{
 						simple_type_spec();
 						astFactory.addASTChild(currentAST, returnAST);
-						// The tree is taken inside each branch; on the error path type_spec_AST
-						// stays null.
-						type_spec_AST = (AST)currentAST.root;
+						type_spec_AST = currentAST.root;
 						break;
 					}
 					case 54:
@@ -392,7 +373,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					{
 						constr_type_spec();
 						astFactory.addASTChild(currentAST, returnAST);
-						type_spec_AST = (AST)currentAST.root;
+						type_spec_AST = currentAST.root;
 						break;
 					}
 					default:
@@ -443,7 +424,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					{
 						base_type_spec();
 						astFactory.addASTChild(currentAST, returnAST);
-						simple_type_spec_AST = (AST)currentAST.root;
+						simple_type_spec_AST = currentAST.root;
 						break;
 					}
 					case 60:
@@ -453,7 +434,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					{
 						template_type_spec();
 						astFactory.addASTChild(currentAST, returnAST);
-						simple_type_spec_AST = (AST)currentAST.root;
+						simple_type_spec_AST = currentAST.root;
 						break;
 					}
 					case 16:
@@ -461,7 +442,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					{
 						scoped_name();
 						astFactory.addASTChild(currentAST, returnAST);
-						simple_type_spec_AST = (AST)currentAST.root;
+						simple_type_spec_AST = currentAST.root;
 						break;
 					}
 					default:
@@ -499,21 +480,21 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					{
 						struct_type();
 						astFactory.addASTChild(currentAST, returnAST);
-						constr_type_spec_AST = (AST)currentAST.root;
+						constr_type_spec_AST = currentAST.root;
 						break;
 					}
 					case 55:
 					{
 						union_type();
 						astFactory.addASTChild(currentAST, returnAST);
-						constr_type_spec_AST = (AST)currentAST.root;
+						constr_type_spec_AST = currentAST.root;
 						break;
 					}
 					case 59:
 					{
 						enum_type();
 						astFactory.addASTChild(currentAST, returnAST);
-						constr_type_spec_AST = (AST)currentAST.root;
+						constr_type_spec_AST = currentAST.root;
 						break;
 					}
 					default:
@@ -586,8 +567,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 						throw new antlr.NoViableAltException(LT(1), getFilename());
 					}
 				}
-				// With neither clause present no child is added, so the returned tree is null.
-				value_inheritance_spec_AST = (AST)currentAST.root;
+				value_inheritance_spec_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
 			{
@@ -630,8 +610,6 @@ namespace org.apache.cxf.tools.corba.processors.idl
 						match(18);
 						break;
 					}
-					// A name starts here straight away, the same tokens simple_type_spec sends to
-					// scoped_name.
 					case 16:
 					case 17:
 					{
@@ -652,7 +630,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					value_name();
 					astFactory.addASTChild(currentAST, returnAST);
 				}
-				value_value_inheritance_spec_AST = (AST)currentAST.root;
+				value_value_inheritance_spec_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
 			{
@@ -693,7 +671,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					interface_name();
 					astFactory.addASTChild(currentAST, returnAST);
 				}
-				value_interface_inheritance_spec_AST = (AST)currentAST.root;
+				value_interface_inheritance_spec_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
 			{
