@@ -1,6 +1,7 @@
 namespace org.apache.cxf.tools.corba.processors.idl
 {
 	using BitSet = antlr.collections.impl.BitSet;
+	using static IDLTokenTypes;
 
 	public sealed partial class IDLParser : antlr.LLkParser, IDLTokenTypes
 	{
@@ -14,7 +15,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				tmp466_AST = this.astFactory.create(this.LT(1));
 				this.astFactory.addASTChild(ast, tmp466_AST);
-				this.match(50);
+				this.match(LITERAL_boolean);
 				boolean_type_AST = ast.root;
 			}
 			catch (antlr.RecognitionException exception)
@@ -40,7 +41,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				tmp467_AST = this.astFactory.create(this.LT(1));
 				this.astFactory.addASTChild(ast, tmp467_AST);
-				this.match(74);
+				this.match(LITERAL_fixed);
 				fixed_pt_const_type_AST = ast.root;
 			}
 			catch (antlr.RecognitionException exception)
@@ -66,7 +67,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				tmp468_AST = this.astFactory.create(this.LT(1));
 				this.astFactory.addASTChild(ast, tmp468_AST);
-				this.match(51);
+				this.match(LITERAL_octet);
 				octet_type_AST = ast.root;
 			}
 			catch (antlr.RecognitionException exception)
@@ -94,15 +95,15 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				switch (this.LA(1))
 				{
-				case 45:
-				case 46:
+				case LITERAL_long:
+				case LITERAL_short:
 				{
 					this.signed_int();
 					this.astFactory.addASTChild(ast, this.returnAST);
 					integer_type_AST = ast.root;
 					break;
 				}
-				case 47:
+				case LITERAL_unsigned:
 				{
 					this.unsigned_int();
 					this.astFactory.addASTChild(ast, this.returnAST);
@@ -143,30 +144,30 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				{
 				// Tokens 43 and 44 alone become leaf nodes. Token 45 followed by 44 becomes one
 				// subtree with 45 as its root and 44 as its child.
-				case 43:
+				case LITERAL_float:
 				{
 					tmp469_AST = this.astFactory.create(this.LT(1));
 					this.astFactory.addASTChild(ast, tmp469_AST);
-					this.match(43);
+					this.match(LITERAL_float);
 					floating_pt_type_AST = ast.root;
 					break;
 				}
-				case 44:
+				case LITERAL_double:
 				{
 					tmp470_AST = this.astFactory.create(this.LT(1));
 					this.astFactory.addASTChild(ast, tmp470_AST);
-					this.match(44);
+					this.match(LITERAL_double);
 					floating_pt_type_AST = ast.root;
 					break;
 				}
-				case 45:
+				case LITERAL_long:
 				{
 					tmp471_AST = this.astFactory.create(this.LT(1));
 					this.astFactory.makeASTRoot(ast, tmp471_AST);
-					this.match(45);
+					this.match(LITERAL_long);
 					tmp472_AST = this.astFactory.create(this.LT(1));
 					this.astFactory.addASTChild(ast, tmp472_AST);
-					this.match(44);
+					this.match(LITERAL_double);
 					floating_pt_type_AST = ast.root;
 					break;
 				}
@@ -205,11 +206,11 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				this.astFactory.addASTChild(ast, this.returnAST);
 				// Making each operator the root of the tree built so far makes the operators
 				// left-associative. For example, a | b | c gives (| (| a b) c).
-				while (this.LA(1) == 28)
+				while (this.LA(1) == OR)
 				{
 					tmp473_AST = this.astFactory.create(this.LT(1));
 					this.astFactory.makeASTRoot(ast, tmp473_AST);
-					this.match(28);
+					this.match(OR);
 					this.xor_expr();
 					this.astFactory.addASTChild(ast, this.returnAST);
 				}
@@ -240,13 +241,13 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			antlr.collections.AST signed_int_AST = null;
 			try
 			{
-				if (this.LA(1) == 46)
+				if (this.LA(1) == LITERAL_short)
 				{
 					this.signed_short_int();
 					this.astFactory.addASTChild(ast, this.returnAST);
 					signed_int_AST = ast.root;
 				}
-				else if (this.LA(1) == 45 && _tokenSet_35.member(this.LA(2)))
+				else if (this.LA(1) == LITERAL_long && _tokenSet_35.member(this.LA(2)))
 				{
 					this.signed_long_int();
 					this.astFactory.addASTChild(ast, this.returnAST);
@@ -254,7 +255,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				}
 				else
 				{
-					if (this.LA(1) != 45 || this.LA(2) != 45)
+					if (this.LA(1) != LITERAL_long || this.LA(2) != LITERAL_long)
 					{
 						throw new antlr.NoViableAltException(this.LT(1), this.getFilename());
 					}
@@ -287,13 +288,13 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			antlr.collections.AST unsigned_int_AST = null;
 			try
 			{
-				if (this.LA(1) == 47 && this.LA(2) == 46)
+				if (this.LA(1) == LITERAL_unsigned && this.LA(2) == LITERAL_short)
 				{
 					this.unsigned_short_int();
 					this.astFactory.addASTChild(ast, this.returnAST);
 					unsigned_int_AST = ast.root;
 				}
-				else if (this.LA(1) == 47 && this.LA(2) == 45 && _tokenSet_35.member(this.LA(3)))
+				else if (this.LA(1) == LITERAL_unsigned && this.LA(2) == LITERAL_long && _tokenSet_35.member(this.LA(3)))
 				{
 					this.unsigned_long_int();
 					this.astFactory.addASTChild(ast, this.returnAST);
@@ -301,7 +302,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				}
 				else
 				{
-					if (this.LA(1) != 47 || this.LA(2) != 45 || this.LA(3) != 45)
+					if (this.LA(1) != LITERAL_unsigned || this.LA(2) != LITERAL_long || this.LA(3) != LITERAL_long)
 					{
 						throw new antlr.NoViableAltException(this.LT(1), this.getFilename());
 					}
@@ -361,11 +362,11 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				this.and_expr();
 				this.astFactory.addASTChild(ast, this.returnAST);
-				while (this.LA(1) == 29)
+				while (this.LA(1) == XOR)
 				{
 					tmp474_AST = this.astFactory.create(this.LT(1));
 					this.astFactory.makeASTRoot(ast, tmp474_AST);
-					this.match(29);
+					this.match(XOR);
 					this.and_expr();
 					this.astFactory.addASTChild(ast, this.returnAST);
 				}
@@ -394,11 +395,11 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				this.shift_expr();
 				this.astFactory.addASTChild(ast, this.returnAST);
-				while (this.LA(1) == 30)
+				while (this.LA(1) == AND)
 				{
 					tmp475_AST = this.astFactory.create(this.LT(1));
 					this.astFactory.makeASTRoot(ast, tmp475_AST);
-					this.match(30);
+					this.match(AND);
 					this.shift_expr();
 					this.astFactory.addASTChild(ast, this.returnAST);
 				}
@@ -430,22 +431,22 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				this.astFactory.addASTChild(ast, this.returnAST);
 				// Tokens 31 and 32 share one precedence level, so mixed shifts group left to
 				// right.
-				while (this.LA(1) == 31 || this.LA(1) == 32)
+				while (this.LA(1) == LSHIFT || this.LA(1) == RSHIFT)
 				{
 					switch (this.LA(1))
 					{
-					case 31:
+					case LSHIFT:
 					{
 						tmp476_AST = this.astFactory.create(this.LT(1));
 						this.astFactory.makeASTRoot(ast, tmp476_AST);
-						this.match(31);
+						this.match(LSHIFT);
 						break;
 					}
-					case 32:
+					case RSHIFT:
 					{
 						tmp477_AST = this.astFactory.create(this.LT(1));
 						this.astFactory.makeASTRoot(ast, tmp477_AST);
-						this.match(32);
+						this.match(RSHIFT);
 						break;
 					}
 					default:
@@ -484,22 +485,22 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				this.astFactory.addASTChild(ast, this.returnAST);
 				// For example, 1 + 2 - 3 parses as (- (+ 1 2) 3), with tokens 33 and 34 at equal
 				// precedence.
-				while (this.LA(1) == 33 || this.LA(1) == 34)
+				while (this.LA(1) == PLUS || this.LA(1) == MINUS)
 				{
 					switch (this.LA(1))
 					{
-					case 33:
+					case PLUS:
 					{
 						tmp478_AST = this.astFactory.create(this.LT(1));
 						this.astFactory.makeASTRoot(ast, tmp478_AST);
-						this.match(33);
+						this.match(PLUS);
 						break;
 					}
-					case 34:
+					case MINUS:
 					{
 						tmp479_AST = this.astFactory.create(this.LT(1));
 						this.astFactory.makeASTRoot(ast, tmp479_AST);
-						this.match(34);
+						this.match(MINUS);
 						break;
 					}
 					default:
@@ -537,29 +538,29 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				this.unary_expr();
 				this.astFactory.addASTChild(ast, this.returnAST);
-				while (this.LA(1) >= 35 && this.LA(1) <= 37)
+				while (this.LA(1) >= STAR && this.LA(1) <= MOD)
 				{
 					switch (this.LA(1))
 					{
-					case 35:
+					case STAR:
 					{
 						tmp480_AST = this.astFactory.create(this.LT(1));
 						this.astFactory.makeASTRoot(ast, tmp480_AST);
-						this.match(35);
+						this.match(STAR);
 						break;
 					}
-					case 36:
+					case DIV:
 					{
 						tmp481_AST = this.astFactory.create(this.LT(1));
 						this.astFactory.makeASTRoot(ast, tmp481_AST);
-						this.match(36);
+						this.match(DIV);
 						break;
 					}
-					case 37:
+					case MOD:
 					{
 						tmp482_AST = this.astFactory.create(this.LT(1));
 						this.astFactory.makeASTRoot(ast, tmp482_AST);
-						this.match(37);
+						this.match(MOD);
 						break;
 					}
 					default:

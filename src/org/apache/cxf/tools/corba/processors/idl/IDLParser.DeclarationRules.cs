@@ -2,6 +2,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 {
 	using antlr;
 	using antlr.collections;
+	using static IDLTokenTypes;
 
 	public sealed partial class IDLParser : antlr.LLkParser, IDLTokenTypes
 	{
@@ -13,7 +14,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.addASTChild(currentAST, astFactory.create(LT(1)));
-				match(17);
+				match(IDENT);
 				identifier_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)
@@ -36,21 +37,21 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				switch (LA(1))
 				{
-				case 16:
+				case SCOPEOP:
 					astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-					match(16);
+					match(SCOPEOP);
 					break;
-				case 17:
+				case IDENT:
 					break;
 				default:
 					throw new NoViableAltException(LT(1), getFilename());
 				}
 				identifier();
 				astFactory.addASTChild(currentAST, returnAST);
-				while (LA(1) == 16)
+				while (LA(1) == SCOPEOP)
 				{
 					astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-					match(16);
+					match(SCOPEOP);
 					identifier();
 					astFactory.addASTChild(currentAST, returnAST);
 				}
@@ -117,32 +118,32 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				switch (LA(1))
 				{
-				case 41: case 42: case 54: case 55: case 59:
+				case LITERAL_typedef: case LITERAL_native: case LITERAL_struct: case LITERAL_union: case LITERAL_enum:
 					type_dcl();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 26:
+				case LITERAL_const:
 					const_dcl();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 67:
+				case LITERAL_exception:
 					except_dcl();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 79: case 80:
+				case LITERAL_readonly: case LITERAL_attribute:
 					attr_dcl();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 77:
+				case LITERAL_typeid:
 					type_id_dcl();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 78:
+				case LITERAL_typeprefix:
 					type_prefix_dcl();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
 				default:
-					if (LA(1) == 68 || _tokenSet_56.member(LA(1)))
+					if (LA(1) == LITERAL_oneway || _tokenSet_56.member(LA(1)))
 					{
 						op_dcl();
 						astFactory.addASTChild(currentAST, returnAST);
@@ -150,7 +151,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					}
 					throw new NoViableAltException(LT(1), getFilename());
 				}
-				match(4);
+				match(SEMI);
 				export_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)
@@ -172,29 +173,29 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				switch (LA(1))
 				{
-				case 41:
+				case LITERAL_typedef:
 					astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-					match(41);
+					match(LITERAL_typedef);
 					type_spec();
 					astFactory.addASTChild(currentAST, returnAST);
 					declarators();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 54:
+				case LITERAL_struct:
 					struct_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 55:
+				case LITERAL_union:
 					union_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 59:
+				case LITERAL_enum:
 					enum_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 42:
+				case LITERAL_native:
 					astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-					match(42);
+					match(LITERAL_native);
 					identifier();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
@@ -221,12 +222,12 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-				match(26);
+				match(LITERAL_const);
 				const_type();
 				astFactory.addASTChild(currentAST, returnAST);
 				identifier();
 				astFactory.addASTChild(currentAST, returnAST);
-				match(27);
+				match(ASSIGN);
 				const_exp();
 				astFactory.addASTChild(currentAST, returnAST);
 				const_dcl_AST = currentAST.root;
@@ -250,48 +251,48 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				switch (LA(1))
 				{
-				case 46: case 47:
+				case LITERAL_short: case LITERAL_unsigned:
 					integer_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 43: case 44:
+				case LITERAL_float: case LITERAL_double:
 					floating_pt_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 48: case 49:
+				case LITERAL_char: case LITERAL_wchar:
 					astFactory.addASTChild(currentAST, astFactory.create(LT(1)));
 					match(_tokenSet_6);
 					break;
-				case 50:
+				case LITERAL_boolean:
 					boolean_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 51:
+				case LITERAL_octet:
 					octet_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 63:
+				case LITERAL_string:
 					string_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 64:
+				case LITERAL_wstring:
 					wide_string_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 74:
+				case LITERAL_fixed:
 					fixed_pt_const_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 16: case 17:
+				case SCOPEOP: case IDENT:
 					scoped_name();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
 				default:
-					if (LA(1) == 45 && LA(2) == 44)
+					if (LA(1) == LITERAL_long && LA(2) == LITERAL_double)
 					{
 						floating_pt_type();
 					}
-					else if (LA(1) == 45 && _tokenSet_5.member(LA(2)))
+					else if (LA(1) == LITERAL_long && _tokenSet_5.member(LA(2)))
 					{
 						integer_type();
 					}
@@ -322,16 +323,16 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-				match(67);
+				match(LITERAL_exception);
 				identifier();
 				astFactory.addASTChild(currentAST, returnAST);
-				match(12);
+				match(LCURLY);
 				while (_tokenSet_19.member(LA(1)))
 				{
 					member();
 					astFactory.addASTChild(currentAST, returnAST);
 				}
-				match(13);
+				match(RCURLY);
 				except_dcl_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)
@@ -356,7 +357,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				astFactory.addASTChild(currentAST, returnAST);
 				declarators();
 				astFactory.addASTChild(currentAST, returnAST);
-				match(4);
+				match(SEMI);
 				member_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)
@@ -380,35 +381,35 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				switch (LA(1))
 				{
-				case 79:
+				case LITERAL_readonly:
 					astFactory.addASTChild(currentAST, astFactory.create(LT(1)));
-					match(79);
+					match(LITERAL_readonly);
 					readOnly = true;
 					break;
-				case 80:
+				case LITERAL_attribute:
 					break;
 				default:
 					throw new NoViableAltException(LT(1), getFilename());
 				}
 				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-				match(80);
+				match(LITERAL_attribute);
 				param_type_spec();
 				astFactory.addASTChild(currentAST, returnAST);
 				identifier();
 				astFactory.addASTChild(currentAST, returnAST);
-				if (readOnly && LA(1) == 72)
+				if (readOnly && LA(1) == LITERAL_raises)
 				{
 					raises_expr();
 					astFactory.addASTChild(currentAST, returnAST);
 				}
-				else if (!readOnly && (LA(1) == 81 || LA(1) == 82))
+				else if (!readOnly && (LA(1) == LITERAL_getraises || LA(1) == LITERAL_setraises))
 				{
-					if (LA(1) == 81)
+					if (LA(1) == LITERAL_getraises)
 					{
 						get_excep_expr();
 						astFactory.addASTChild(currentAST, returnAST);
 					}
-					if (LA(1) == 82)
+					if (LA(1) == LITERAL_setraises)
 					{
 						set_excep_expr();
 						astFactory.addASTChild(currentAST, returnAST);
@@ -416,9 +417,9 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				}
 				else
 				{
-					while (LA(1) == 15)
+					while (LA(1) == COMMA)
 					{
-						match(15);
+						match(COMMA);
 						identifier();
 						astFactory.addASTChild(currentAST, returnAST);
 					}
@@ -443,19 +444,19 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			AST op_dcl_AST = null;
 			try
 			{
-				if (LA(1) == 68)
+				if (LA(1) == LITERAL_oneway)
 				{
 					astFactory.addASTChild(currentAST, astFactory.create(LT(1)));
-					match(68);
+					match(LITERAL_oneway);
 				}
 				else if (!_tokenSet_56.member(LA(1)))
 				{
 					throw new NoViableAltException(LT(1), getFilename());
 				}
-				if (LA(1) == 69)
+				if (LA(1) == LITERAL_void)
 				{
 					astFactory.addASTChild(currentAST, astFactory.create(LT(1)));
-					match(69);
+					match(LITERAL_void);
 				}
 				else if (_tokenSet_21.member(LA(1)))
 				{
@@ -472,22 +473,22 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				astFactory.addASTChild(currentAST, returnAST);
 				switch (LA(1))
 				{
-				case 72:
+				case LITERAL_raises:
 					raises_expr();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 4: case 73:
+				case SEMI: case LITERAL_context:
 					break;
 				default:
 					throw new NoViableAltException(LT(1), getFilename());
 				}
 				switch (LA(1))
 				{
-				case 73:
+				case LITERAL_context:
 					context_expr();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 4:
+				case SEMI:
 					break;
 				default:
 					throw new NoViableAltException(LT(1), getFilename());
@@ -511,25 +512,25 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			AST parameter_dcls_AST = null;
 			try
 			{
-				match(23);
+				match(LPAREN);
 				switch (LA(1))
 				{
-				case 25: case 70: case 71:
+				case LITERAL_in: case LITERAL_out: case LITERAL_inout:
 					param_dcl();
 					astFactory.addASTChild(currentAST, returnAST);
-					while (LA(1) == 15)
+					while (LA(1) == COMMA)
 					{
-						match(15);
+						match(COMMA);
 						param_dcl();
 						astFactory.addASTChild(currentAST, returnAST);
 					}
 					break;
-				case 24:
+				case RPAREN:
 					break;
 				default:
 					throw new NoViableAltException(LT(1), getFilename());
 				}
-				match(24);
+				match(RPAREN);
 				parameter_dcls_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)
@@ -552,17 +553,17 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				switch (LA(1))
 				{
-				case 25:
+				case LITERAL_in:
 					astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-					match(25);
+					match(LITERAL_in);
 					break;
-				case 70:
+				case LITERAL_out:
 					astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-					match(70);
+					match(LITERAL_out);
 					break;
-				case 71:
+				case LITERAL_inout:
 					astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-					match(71);
+					match(LITERAL_inout);
 					break;
 				default:
 					throw new NoViableAltException(LT(1), getFilename());
@@ -592,20 +593,20 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				switch (LA(1))
 				{
-				case 43: case 44: case 45: case 46: case 47: case 48:
-				case 49: case 50: case 51: case 52: case 53: case 75:
+				case LITERAL_float: case LITERAL_double: case LITERAL_long: case LITERAL_short: case LITERAL_unsigned: case LITERAL_char:
+				case LITERAL_wchar: case LITERAL_boolean: case LITERAL_octet: case LITERAL_any: case LITERAL_Object: case LITERAL_ValueBase:
 					base_type_spec();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 63:
+				case LITERAL_string:
 					string_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 64:
+				case LITERAL_wstring:
 					wide_string_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 16: case 17:
+				case SCOPEOP: case IDENT:
 					scoped_name();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
@@ -632,17 +633,17 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-				match(72);
-				match(23);
+				match(LITERAL_raises);
+				match(LPAREN);
 				scoped_name();
 				astFactory.addASTChild(currentAST, returnAST);
-				while (LA(1) == 15)
+				while (LA(1) == COMMA)
 				{
-					match(15);
+					match(COMMA);
 					scoped_name();
 					astFactory.addASTChild(currentAST, returnAST);
 				}
-				match(24);
+				match(RPAREN);
 				raises_expr_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)
@@ -663,17 +664,17 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-				match(81);
-				match(23);
+				match(LITERAL_getraises);
+				match(LPAREN);
 				scoped_name();
 				astFactory.addASTChild(currentAST, returnAST);
-				while (LA(1) == 15)
+				while (LA(1) == COMMA)
 				{
-					match(15);
+					match(COMMA);
 					scoped_name();
 					astFactory.addASTChild(currentAST, returnAST);
 				}
-				match(24);
+				match(RPAREN);
 				get_excep_expr_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)
@@ -694,17 +695,17 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-				match(82);
-				match(23);
+				match(LITERAL_setraises);
+				match(LPAREN);
 				scoped_name();
 				astFactory.addASTChild(currentAST, returnAST);
-				while (LA(1) == 15)
+				while (LA(1) == COMMA)
 				{
-					match(15);
+					match(COMMA);
 					scoped_name();
 					astFactory.addASTChild(currentAST, returnAST);
 				}
-				match(24);
+				match(RPAREN);
 				set_excep_expr_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)
@@ -725,7 +726,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-				match(77);
+				match(LITERAL_typeid);
 				scoped_name();
 				astFactory.addASTChild(currentAST, returnAST);
 				string_literal();
@@ -750,7 +751,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-				match(78);
+				match(LITERAL_typeprefix);
 				scoped_name();
 				astFactory.addASTChild(currentAST, returnAST);
 				string_literal();
@@ -776,9 +777,9 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				declarator();
 				astFactory.addASTChild(currentAST, returnAST);
-				while (LA(1) == 15)
+				while (LA(1) == COMMA)
 				{
-					match(15);
+					match(COMMA);
 					declarator();
 					astFactory.addASTChild(currentAST, returnAST);
 				}
@@ -804,13 +805,13 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				identifier();
 				astFactory.addASTChild(currentAST, returnAST);
-				while (LA(1) == 65)
+				while (LA(1) == LBRACK)
 				{
 					astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-					match(65);
+					match(LBRACK);
 					positive_int_const();
 					astFactory.addASTChild(currentAST, returnAST);
-					match(66);
+					match(RBRACK);
 				}
 				declarator_AST = currentAST.root;
 			}
@@ -833,32 +834,32 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				switch (LA(1))
 				{
-				case 43: case 44:
+				case LITERAL_float: case LITERAL_double:
 					floating_pt_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 46: case 47:
+				case LITERAL_short: case LITERAL_unsigned:
 					integer_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 48: case 49: case 52: case 53: case 75:
+				case LITERAL_char: case LITERAL_wchar: case LITERAL_any: case LITERAL_Object: case LITERAL_ValueBase:
 					astFactory.addASTChild(currentAST, astFactory.create(LT(1)));
 					match(_tokenSet_4);
 					break;
-				case 50:
+				case LITERAL_boolean:
 					boolean_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 51:
+				case LITERAL_octet:
 					octet_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
 				default:
-					if (LA(1) == 45 && LA(2) == 44)
+					if (LA(1) == LITERAL_long && LA(2) == LITERAL_double)
 					{
 						floating_pt_type();
 					}
-					else if (LA(1) == 45 && _tokenSet_5.member(LA(2)))
+					else if (LA(1) == LITERAL_long && _tokenSet_5.member(LA(2)))
 					{
 						integer_type();
 					}
@@ -890,19 +891,19 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				switch (LA(1))
 				{
-				case 60:
+				case LITERAL_sequence:
 					sequence_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 63:
+				case LITERAL_string:
 					string_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 64:
+				case LITERAL_wstring:
 					wide_string_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 74:
+				case LITERAL_fixed:
 					fixed_pt_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
@@ -929,23 +930,23 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-				match(60);
-				match(61);
+				match(LITERAL_sequence);
+				match(LT_);
 				simple_type_spec();
 				astFactory.addASTChild(currentAST, returnAST);
 				switch (LA(1))
 				{
-				case 15:
-					match(15);
+				case COMMA:
+					match(COMMA);
 					positive_int_const();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 62:
+				case GT:
 					break;
 				default:
 					throw new NoViableAltException(LT(1), getFilename());
 				}
-				match(62);
+				match(GT);
 				sequence_type_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)
@@ -966,16 +967,16 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-				match(63);
+				match(LITERAL_string);
 				switch (LA(1))
 				{
-				case 61:
-					match(61);
+				case LT_:
+					match(LT_);
 					positive_int_const();
 					astFactory.addASTChild(currentAST, returnAST);
-					match(62);
+					match(GT);
 					break;
-				case 15: case 17: case 62:
+				case COMMA: case IDENT: case GT:
 					break;
 				default:
 					throw new NoViableAltException(LT(1), getFilename());
@@ -1000,16 +1001,16 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-				match(64);
+				match(LITERAL_wstring);
 				switch (LA(1))
 				{
-				case 61:
-					match(61);
+				case LT_:
+					match(LT_);
 					positive_int_const();
 					astFactory.addASTChild(currentAST, returnAST);
-					match(62);
+					match(GT);
 					break;
-				case 15: case 17: case 62:
+				case COMMA: case IDENT: case GT:
 					break;
 				default:
 					throw new NoViableAltException(LT(1), getFilename());
@@ -1034,14 +1035,14 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-				match(74);
-				match(61);
+				match(LITERAL_fixed);
+				match(LT_);
 				positive_int_const();
 				astFactory.addASTChild(currentAST, returnAST);
-				match(15);
+				match(COMMA);
 				positive_int_const();
 				astFactory.addASTChild(currentAST, returnAST);
-				match(62);
+				match(GT);
 				fixed_pt_type_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)
@@ -1062,10 +1063,10 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-				match(54);
+				match(LITERAL_struct);
 				identifier();
 				astFactory.addASTChild(currentAST, returnAST);
-				match(12);
+				match(LCURLY);
 				if (!_tokenSet_19.member(LA(1)))
 				{
 					throw new NoViableAltException(LT(1), getFilename());
@@ -1076,7 +1077,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					astFactory.addASTChild(currentAST, returnAST);
 				}
 				while (_tokenSet_19.member(LA(1)));
-				match(13);
+				match(RCURLY);
 				struct_type_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)
@@ -1098,16 +1099,16 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-				match(55);
+				match(LITERAL_union);
 				identifier();
 				astFactory.addASTChild(currentAST, returnAST);
-				match(56);
-				match(23);
+				match(LITERAL_switch);
+				match(LPAREN);
 				switch_type_spec();
 				astFactory.addASTChild(currentAST, returnAST);
-				match(24);
-				match(12);
-				if (LA(1) != 57 && LA(1) != 58)
+				match(RPAREN);
+				match(LCURLY);
+				if (LA(1) != LITERAL_case && LA(1) != LITERAL_default)
 				{
 					throw new NoViableAltException(LT(1), getFilename());
 				}
@@ -1116,8 +1117,8 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					case_stmt();
 					astFactory.addASTChild(currentAST, returnAST);
 				}
-				while (LA(1) == 57 || LA(1) == 58);
-				match(13);
+				while (LA(1) == LITERAL_case || LA(1) == LITERAL_default);
+				match(RCURLY);
 				union_type_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)
@@ -1139,23 +1140,23 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				switch (LA(1))
 				{
-				case 45: case 46: case 47:
+				case LITERAL_long: case LITERAL_short: case LITERAL_unsigned:
 					integer_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 48:
+				case LITERAL_char:
 					astFactory.addASTChild(currentAST, astFactory.create(LT(1)));
-					match(48);
+					match(LITERAL_char);
 					break;
-				case 50:
+				case LITERAL_boolean:
 					boolean_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 59:
+				case LITERAL_enum:
 					enum_type();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 16: case 17:
+				case SCOPEOP: case IDENT:
 					scoped_name();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
@@ -1186,12 +1187,12 @@ namespace org.apache.cxf.tools.corba.processors.idl
 					case_label();
 					astFactory.addASTChild(currentAST, returnAST);
 				}
-				while (LA(1) == 57 || LA(1) == 58);
+				while (LA(1) == LITERAL_case || LA(1) == LITERAL_default);
 				type_spec();
 				astFactory.addASTChild(currentAST, returnAST);
 				declarator();
 				astFactory.addASTChild(currentAST, returnAST);
-				match(4);
+				match(SEMI);
 				case_stmt_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)
@@ -1214,17 +1215,17 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				switch (LA(1))
 				{
-				case 57:
+				case LITERAL_case:
 					astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-					match(57);
+					match(LITERAL_case);
 					const_exp();
 					astFactory.addASTChild(currentAST, returnAST);
-					match(14);
+					match(COLON);
 					break;
-				case 58:
+				case LITERAL_default:
 					astFactory.addASTChild(currentAST, astFactory.create(LT(1)));
-					match(58);
-					match(14);
+					match(LITERAL_default);
+					match(COLON);
 					break;
 				default:
 					throw new NoViableAltException(LT(1), getFilename());
@@ -1249,19 +1250,19 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-				match(59);
+				match(LITERAL_enum);
 				identifier();
 				astFactory.addASTChild(currentAST, returnAST);
-				match(12);
+				match(LCURLY);
 				identifier();
 				astFactory.addASTChild(currentAST, returnAST);
-				while (LA(1) == 15)
+				while (LA(1) == COMMA)
 				{
-					match(15);
+					match(COMMA);
 					identifier();
 					astFactory.addASTChild(currentAST, returnAST);
 				}
-				match(13);
+				match(RCURLY);
 				enum_type_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)
@@ -1283,9 +1284,9 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				string_literal();
 				astFactory.addASTChild(currentAST, returnAST);
-				while (LA(1) == 15)
+				while (LA(1) == COMMA)
 				{
-					match(15);
+					match(COMMA);
 					string_literal();
 					astFactory.addASTChild(currentAST, returnAST);
 				}
@@ -1309,7 +1310,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.addASTChild(currentAST, astFactory.create(LT(1)));
-				match(97);
+				match(STRING_LITERAL);
 				string_literal_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)
@@ -1331,9 +1332,9 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				init_param_decl();
 				astFactory.addASTChild(currentAST, returnAST);
-				while (LA(1) == 15)
+				while (LA(1) == COMMA)
 				{
-					match(15);
+					match(COMMA);
 					init_param_decl();
 					astFactory.addASTChild(currentAST, returnAST);
 				}
@@ -1357,7 +1358,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-				match(25);
+				match(LITERAL_in);
 				param_type_spec();
 				astFactory.addASTChild(currentAST, returnAST);
 				identifier();
@@ -1404,17 +1405,17 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				switch (LA(1))
 				{
-				case 34:
+				case MINUS:
 					astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-					match(34);
+					match(MINUS);
 					break;
-				case 33:
+				case PLUS:
 					astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-					match(33);
+					match(PLUS);
 					break;
-				case 38:
+				case TILDE:
 					astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-					match(38);
+					match(TILDE);
 					break;
 				default:
 					if (!_tokenSet_20.member(LA(1)))
@@ -1446,15 +1447,15 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				switch (LA(1))
 				{
-				case 16: case 17:
+				case SCOPEOP: case IDENT:
 					scoped_name();
 					astFactory.addASTChild(currentAST, returnAST);
 					break;
-				case 23:
-					match(23);
+				case LPAREN:
+					match(LPAREN);
 					const_exp();
 					astFactory.addASTChild(currentAST, returnAST);
-					match(24);
+					match(RPAREN);
 					break;
 				default:
 					if (!_tokenSet_15.member(LA(1)))
@@ -1506,7 +1507,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.addASTChild(currentAST, astFactory.create(LT(1)));
-				match(46);
+				match(LITERAL_short);
 				signed_short_int_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)
@@ -1527,7 +1528,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.addASTChild(currentAST, astFactory.create(LT(1)));
-				match(45);
+				match(LITERAL_long);
 				signed_long_int_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)
@@ -1548,9 +1549,9 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-				match(45);
+				match(LITERAL_long);
 				astFactory.addASTChild(currentAST, astFactory.create(LT(1)));
-				match(45);
+				match(LITERAL_long);
 				signed_longlong_int_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)
@@ -1571,9 +1572,9 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-				match(47);
+				match(LITERAL_unsigned);
 				astFactory.addASTChild(currentAST, astFactory.create(LT(1)));
-				match(46);
+				match(LITERAL_short);
 				unsigned_short_int_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)
@@ -1594,9 +1595,9 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-				match(47);
+				match(LITERAL_unsigned);
 				astFactory.addASTChild(currentAST, astFactory.create(LT(1)));
-				match(45);
+				match(LITERAL_long);
 				unsigned_long_int_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)
@@ -1617,11 +1618,11 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			try
 			{
 				astFactory.makeASTRoot(currentAST, astFactory.create(LT(1)));
-				match(47);
+				match(LITERAL_unsigned);
 				astFactory.addASTChild(currentAST, astFactory.create(LT(1)));
-				match(45);
+				match(LITERAL_long);
 				astFactory.addASTChild(currentAST, astFactory.create(LT(1)));
-				match(45);
+				match(LITERAL_long);
 				unsigned_longlong_int_AST = currentAST.root;
 			}
 			catch (RecognitionException ex)

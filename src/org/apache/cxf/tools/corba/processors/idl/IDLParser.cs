@@ -2,6 +2,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 {
 	using antlr;
 	using antlr.collections;
+	using static IDLTokenTypes;
 	
 	public sealed partial class IDLParser : antlr.LLkParser, IDLTokenTypes
 	{
@@ -19,11 +20,11 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				tmp182_AST = astFactory.create(LT(1));
 				// The keyword token becomes the root; the string list is attached beneath it.
 				astFactory.makeASTRoot(currentAST, tmp182_AST);
-				match(73);
-				match(23);
+				match(LITERAL_context);
+				match(LPAREN);
 				string_literal_list();
 				astFactory.addASTChild(currentAST, returnAST);
-				match(24);
+				match(RPAREN);
 				context_expr_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
@@ -55,7 +56,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				// children.
 				tmp184_AST = astFactory.create(LT(1));
 				astFactory.makeASTRoot(currentAST, tmp184_AST);
-				match(9);
+				match(LITERAL_valuetype);
 				identifier();
 				astFactory.addASTChild(currentAST, returnAST);
 				value_inheritance_spec();
@@ -90,48 +91,48 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				switch ( LA(1) )
 				{
-					case 16:
-					case 17:
-					case 26:
-					case 41:
-					case 42:
-					case 43:
-					case 44:
-					case 45:
-					case 46:
-					case 47:
-					case 48:
-					case 49:
-					case 50:
-					case 51:
-					case 52:
-					case 53:
-					case 54:
-					case 55:
-					case 59:
-					case 63:
-					case 64:
-					case 67:
-					case 68:
-					case 69:
-					case 75:
-					case 77:
-					case 78:
-					case 79:
-					case 80:
+					case SCOPEOP:
+					case IDENT:
+					case LITERAL_const:
+					case LITERAL_typedef:
+					case LITERAL_native:
+					case LITERAL_float:
+					case LITERAL_double:
+					case LITERAL_long:
+					case LITERAL_short:
+					case LITERAL_unsigned:
+					case LITERAL_char:
+					case LITERAL_wchar:
+					case LITERAL_boolean:
+					case LITERAL_octet:
+					case LITERAL_any:
+					case LITERAL_Object:
+					case LITERAL_struct:
+					case LITERAL_union:
+					case LITERAL_enum:
+					case LITERAL_string:
+					case LITERAL_wstring:
+					case LITERAL_exception:
+					case LITERAL_oneway:
+					case LITERAL_void:
+					case LITERAL_ValueBase:
+					case LITERAL_typeid:
+					case LITERAL_typeprefix:
+					case LITERAL_readonly:
+					case LITERAL_attribute:
 					{
 						export();
 						astFactory.addASTChild(currentAST, returnAST);
 						break;
 					}
-					case 20:
-					case 21:
+					case LITERAL_public:
+					case LITERAL_private:
 					{
 						state_member();
 						astFactory.addASTChild(currentAST, returnAST);
 						break;
 					}
-					case 22:
+					case LITERAL_factory:
 					{
 						init_dcl();
 						astFactory.addASTChild(currentAST, returnAST);
@@ -173,13 +174,13 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				value_inheritance_spec();
 				astFactory.addASTChild(currentAST, returnAST);
-				match(12);
+				match(LCURLY);
 				while (_tokenSet_17.member(LA(1)))
 				{
 					export();
 					astFactory.addASTChild(currentAST, returnAST);
 				}
-				match(13);
+				match(RCURLY);
 				value_abs_full_dcl_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
@@ -213,18 +214,18 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				switch ( LA(1) )
 				{
-					case 20: 
+					case LITERAL_public: 
 					{
 						tmp192_AST = astFactory.create(LT(1));
 						astFactory.addASTChild(currentAST, tmp192_AST);
-						match(20);
+						match(LITERAL_public);
 						break;
 					}
-					case 21: 
+					case LITERAL_private: 
 					{
 						tmp192_AST = astFactory.create(LT(1));
 						astFactory.addASTChild(currentAST, tmp192_AST);
-						match(21);
+						match(LITERAL_private);
 						break;
 					}
 					default:
@@ -236,7 +237,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				astFactory.addASTChild(currentAST, returnAST);
 				declarators();
 				astFactory.addASTChild(currentAST, returnAST);
-				match(4);
+				match(SEMI);
 				state_member_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
@@ -270,21 +271,21 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				tmp198_AST = astFactory.create(LT(1));
 				astFactory.makeASTRoot(currentAST, tmp198_AST);
-				match(22);
+				match(LITERAL_factory);
 				identifier();
 				astFactory.addASTChild(currentAST, returnAST);
-				match(23);
+				match(LPAREN);
 				// The parameter list is optional: the closing token right away means none were
 				// given.
 				switch ( LA(1) )
 				{
-				case 25: 
+				case LITERAL_in: 
 					{
 						init_param_decls();
 						astFactory.addASTChild(currentAST, returnAST);
 						break;
 					}
-				case 24: 
+				case RPAREN: 
 					{
 						break;
 					}
@@ -293,18 +294,18 @@ namespace org.apache.cxf.tools.corba.processors.idl
 						throw new antlr.NoViableAltException(LT(1), getFilename());
 					}
 				}
-				match(24);
+				match(RPAREN);
 				// The raises clause is optional; anything other than it or the terminator is an
 				// error.
 				switch ( LA(1) )
 				{
-				case 72: 
+				case LITERAL_raises: 
 					{
 						raises_expr();
 						astFactory.addASTChild(currentAST, returnAST);
 						break;
 					}
-				case 4: 
+				case SEMI: 
 					{
 						break;
 					}
@@ -313,7 +314,7 @@ namespace org.apache.cxf.tools.corba.processors.idl
 						throw new antlr.NoViableAltException(LT(1), getFilename());
 					}
 				}
-				match(4);
+				match(SEMI);
 				init_dcl_AST = currentAST.root;
 			}
 			catch (antlr.RecognitionException ex)
@@ -343,33 +344,33 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				// constr_type_spec, or a valid type would be rejected here before reaching them.
 				switch ( LA(1) )
 				{
-					case 16:
-					case 17:
-					case 43:
-					case 44:
-					case 45:
-					case 46:
-					case 47:
-					case 48:
-					case 49:
-					case 50:
-					case 51:
-					case 52:
-					case 53:
-					case 60:
-					case 63:
-					case 64:
-					case 74:
-					case 75:
+					case SCOPEOP:
+					case IDENT:
+					case LITERAL_float:
+					case LITERAL_double:
+					case LITERAL_long:
+					case LITERAL_short:
+					case LITERAL_unsigned:
+					case LITERAL_char:
+					case LITERAL_wchar:
+					case LITERAL_boolean:
+					case LITERAL_octet:
+					case LITERAL_any:
+					case LITERAL_Object:
+					case LITERAL_sequence:
+					case LITERAL_string:
+					case LITERAL_wstring:
+					case LITERAL_fixed:
+					case LITERAL_ValueBase:
 					{
 						simple_type_spec();
 						astFactory.addASTChild(currentAST, returnAST);
 						type_spec_AST = currentAST.root;
 						break;
 					}
-					case 54:
-					case 55:
-					case 59:
+					case LITERAL_struct:
+					case LITERAL_union:
+					case LITERAL_enum:
 					{
 						constr_type_spec();
 						astFactory.addASTChild(currentAST, returnAST);
@@ -409,36 +410,36 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				// token alone.
 				switch ( LA(1) )
 				{
-					case 43:
-					case 44:
-					case 45:
-					case 46:
-					case 47:
-					case 48:
-					case 49:
-					case 50:
-					case 51:
-					case 52:
-					case 53:
-					case 75:
+					case LITERAL_float:
+					case LITERAL_double:
+					case LITERAL_long:
+					case LITERAL_short:
+					case LITERAL_unsigned:
+					case LITERAL_char:
+					case LITERAL_wchar:
+					case LITERAL_boolean:
+					case LITERAL_octet:
+					case LITERAL_any:
+					case LITERAL_Object:
+					case LITERAL_ValueBase:
 					{
 						base_type_spec();
 						astFactory.addASTChild(currentAST, returnAST);
 						simple_type_spec_AST = currentAST.root;
 						break;
 					}
-					case 60:
-					case 63:
-					case 64:
-					case 74:
+					case LITERAL_sequence:
+					case LITERAL_string:
+					case LITERAL_wstring:
+					case LITERAL_fixed:
 					{
 						template_type_spec();
 						astFactory.addASTChild(currentAST, returnAST);
 						simple_type_spec_AST = currentAST.root;
 						break;
 					}
-					case 16:
-					case 17:
+					case SCOPEOP:
+					case IDENT:
 					{
 						scoped_name();
 						astFactory.addASTChild(currentAST, returnAST);
@@ -476,21 +477,21 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				switch ( LA(1) )
 				{
-					case 54:
+					case LITERAL_struct:
 					{
 						struct_type();
 						astFactory.addASTChild(currentAST, returnAST);
 						constr_type_spec_AST = currentAST.root;
 						break;
 					}
-					case 55:
+					case LITERAL_union:
 					{
 						union_type();
 						astFactory.addASTChild(currentAST, returnAST);
 						constr_type_spec_AST = currentAST.root;
 						break;
 					}
-					case 59:
+					case LITERAL_enum:
 					{
 						enum_type();
 						astFactory.addASTChild(currentAST, returnAST);
@@ -532,15 +533,15 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				switch ( LA(1) )
 				{
-					case 14:
+					case COLON:
 					{
 						value_value_inheritance_spec();
 						astFactory.addASTChild(currentAST, returnAST);
 						break;
 					}
 					// These tokens may follow, so the value clause is skipped.
-					case 12:
-					case 19:
+					case LCURLY:
+					case LITERAL_supports:
 					{
 						break;
 					}
@@ -552,13 +553,13 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				// Only the body's opening token may end the clauses without an interface clause.
 				switch ( LA(1) )
 				{
-					case 19:
+					case LITERAL_supports:
 					{
 						value_interface_inheritance_spec();
 						astFactory.addASTChild(currentAST, returnAST);
 						break;
 					}
-					case 12:
+					case LCURLY:
 					{
 						break;
 					}
@@ -599,19 +600,19 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				// its children.
 				root_AST = astFactory.create(LT(1));
 				astFactory.makeASTRoot(currentAST, root_AST);
-				match(14);
+				match(COLON);
 				switch ( LA(1) )
 				{
 					// The modifier, if present, is always the first child, ahead of the names.
-					case 18:
+					case LITERAL_truncatable:
 					{
 						truncatable_AST = astFactory.create(LT(1));
 						astFactory.addASTChild(currentAST, truncatable_AST);
-						match(18);
+						match(LITERAL_truncatable);
 						break;
 					}
-					case 16:
-					case 17:
+					case SCOPEOP:
+					case IDENT:
 					{
 						break;
 					}
@@ -624,9 +625,9 @@ namespace org.apache.cxf.tools.corba.processors.idl
 				astFactory.addASTChild(currentAST, returnAST);
 				// At least one value name is required; each further one must be preceded by the
 				// separator, which is matched but not kept in the tree.
-				while (LA(1) == 15)
+				while (LA(1) == COMMA)
 				{
-					match(15);
+					match(COMMA);
 					value_name();
 					astFactory.addASTChild(currentAST, returnAST);
 				}
@@ -662,12 +663,12 @@ namespace org.apache.cxf.tools.corba.processors.idl
 			{
 				root_AST = astFactory.create(LT(1));
 				astFactory.makeASTRoot(currentAST, root_AST);
-				match(19);
+				match(LITERAL_supports);
 				interface_name();
 				astFactory.addASTChild(currentAST, returnAST);
-				while (LA(1) == 15)
+				while (LA(1) == COMMA)
 				{
-					match(15);
+					match(COMMA);
 					interface_name();
 					astFactory.addASTChild(currentAST, returnAST);
 				}
