@@ -13,16 +13,15 @@ namespace org.lordanor.dosgi.invocation
 		{
 			if (this.chain == null)
 			{
-				global::org.lordanor.dosgi.invocation.handler.ResourceHandler chain = new global::org.lordanor.dosgi.invocation.handler.ResourceHandler(null);
-				global::org.lordanor.dosgi.invocation.handler.ResourceArrayHandler chain2 = new global::org.lordanor.dosgi.invocation.handler.ResourceArrayHandler(chain);
-				global::org.lordanor.dosgi.invocation.handler.ResourceCollectionHandler chain3 = new global::org.lordanor.dosgi.invocation.handler.ResourceCollectionHandler(chain2);
-				global::org.lordanor.dosgi.invocation.handler.LordaNorDataSourceHandler chain4 = new global::org.lordanor.dosgi.invocation.handler.LordaNorDataSourceHandler(chain3);
-				global::org.lordanor.dosgi.invocation.handler.LordaNorDataSourceArrayHandler chain5 = new global::org.lordanor.dosgi.invocation.handler.LordaNorDataSourceArrayHandler(chain4);
-				global::org.lordanor.dosgi.invocation.handler.LordaNorDataSourceCollectionHandler chain6 = new global::org.lordanor.dosgi.invocation.handler.LordaNorDataSourceCollectionHandler(chain5);
-				global::org.lordanor.dosgi.invocation.handler.EObjectHandler chain7 = new global::org.lordanor.dosgi.invocation.handler.EObjectHandler(chain6);
-				global::org.lordanor.dosgi.invocation.handler.EObjectArrayHandler chain8 = new global::org.lordanor.dosgi.invocation.handler.EObjectArrayHandler(chain7);
-				global::org.lordanor.dosgi.invocation.handler.EObjectCollectionHandler chain9 = new global::org.lordanor.dosgi.invocation.handler.EObjectCollectionHandler(chain8);
-				this.chain = chain9;
+				global::org.lordanor.dosgi.invocation.handler.ResourceHandler resourceHandler = new global::org.lordanor.dosgi.invocation.handler.ResourceHandler(null);
+				global::org.lordanor.dosgi.invocation.handler.ResourceArrayHandler resourceArrayHandler = new global::org.lordanor.dosgi.invocation.handler.ResourceArrayHandler(resourceHandler);
+				global::org.lordanor.dosgi.invocation.handler.ResourceCollectionHandler resourceCollectionHandler = new global::org.lordanor.dosgi.invocation.handler.ResourceCollectionHandler(resourceArrayHandler);
+				global::org.lordanor.dosgi.invocation.handler.LordaNorDataSourceHandler dataSourceHandler = new global::org.lordanor.dosgi.invocation.handler.LordaNorDataSourceHandler(resourceCollectionHandler);
+				global::org.lordanor.dosgi.invocation.handler.LordaNorDataSourceArrayHandler dataSourceArrayHandler = new global::org.lordanor.dosgi.invocation.handler.LordaNorDataSourceArrayHandler(dataSourceHandler);
+				global::org.lordanor.dosgi.invocation.handler.LordaNorDataSourceCollectionHandler dataSourceCollectionHandler = new global::org.lordanor.dosgi.invocation.handler.LordaNorDataSourceCollectionHandler(dataSourceArrayHandler);
+				global::org.lordanor.dosgi.invocation.handler.EObjectHandler eObjectHandler = new global::org.lordanor.dosgi.invocation.handler.EObjectHandler(dataSourceCollectionHandler);
+				global::org.lordanor.dosgi.invocation.handler.EObjectArrayHandler eObjectArrayHandler = new global::org.lordanor.dosgi.invocation.handler.EObjectArrayHandler(eObjectHandler);
+				this.chain = new global::org.lordanor.dosgi.invocation.handler.EObjectCollectionHandler(eObjectArrayHandler);
 			}
 			return this.chain;
 		}
@@ -100,33 +99,29 @@ namespace org.lordanor.dosgi.invocation
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual object[] handleIn(object[] @params)
 		{
-			object[] array = new object[@params.Length];
-			int num = 0;
-			object[] array2 = @params;
-			int num2 = array2.Length;
-			for (int i = 0; i < num2; i++)
+			object[] result = new object[@params.Length];
+			for (int i = 0; i < @params.Length; i++)
 			{
-				object obj = array2[i];
+				object obj = @params[i];
 				try
 				{
 					if (obj is global::javax.xml.ws.Holder)
 					{
 						object value = ((global::javax.xml.ws.Holder)obj).value;
-						((global::javax.xml.ws.Holder)obj).value = (object)this.getHandlerChain().handleIn(value);
-						array[num] = obj;
+						((global::javax.xml.ws.Holder)obj).value = this.getHandlerChain().handleIn(value);
+						result[i] = obj;
 					}
 					else
 					{
-						array[num] = (object)this.getHandlerChain().handleIn(obj);
+						result[i] = this.getHandlerChain().handleIn(obj);
 					}
 				}
 				catch (global::org.lordanor.dosgi.invocation.handler.HandlingException)
 				{
-					array[num] = obj;
+					result[i] = obj;
 				}
-				num++;
 			}
-			return array;
+			return result;
 		}
 
 		[LineNumberTable(new byte[]
@@ -207,69 +202,65 @@ namespace org.lordanor.dosgi.invocation
 			{
 				return @params;
 			}
-			object[] array = new object[@params.Length];
-			int num = 0;
-			object[] array2 = @params;
-			int num2 = array2.Length;
-			for (int i = 0; i < num2; i++)
+			object[] result = new object[@params.Length];
+			for (int i = 0; i < @params.Length; i++)
 			{
-				object obj = array2[i];
-				string[] array3 = null;
-				object obj2;
+				object obj = @params[i];
+				string[] uris = null;
+				object value;
 				if (obj is global::javax.xml.ws.Holder)
 				{
-					obj2 = ((global::javax.xml.ws.Holder)obj).value;
+					value = ((global::javax.xml.ws.Holder)obj).value;
 				}
 				else
 				{
-					obj2 = obj;
+					value = obj;
 				}
-				if (obj2 is string)
+				if (value is string)
 				{
-					string item = (string)obj2;
-					array3 = new string[]
+					string item = (string)value;
+					uris = new string[]
 					{
 						item
 					};
 				}
 				else
 				{
-					if (obj2 is string[])
+					if (value is string[])
 					{
-						array3 = (string[])obj2;
+						uris = (string[])value;
 					}
 					else
 					{
-						array[num] = obj;
+						result[i] = obj;
 					}
 				}
-				if (array3 != null && array3.Length > 0)
+				if (uris != null && uris.Length > 0)
 				{
 					try
 					{
-						object obj3 = this.getHandlerChain().handleOut(array3, methodTypes[num], genericParameterTypes[num]);
+						object checkedOut = this.getHandlerChain().handleOut(uris, methodTypes[i], genericParameterTypes[i]);
 						if (obj is global::javax.xml.ws.Holder)
 						{
-							((global::javax.xml.ws.Holder)obj).value = obj3;
-							array[num] = obj;
+							((global::javax.xml.ws.Holder)obj).value = checkedOut;
+							result[i] = obj;
 						}
 						else
 						{
-							array[num] = obj3;
+							result[i] = checkedOut;
 						}
 					}
 					catch (global::org.lordanor.dosgi.invocation.handler.HandlingException)
 					{
-						array[num] = obj;
+						result[i] = obj;
 					}
 				}
 				else
 				{
-					array[num] = obj;
+					result[i] = obj;
 				}
-				num++;
 			}
-			return array;
+			return result;
 		}
 
 		[LineNumberTable(new byte[]
