@@ -216,9 +216,9 @@ namespace org.lordanor.dosgi.invocation.handler
 				global::java.lang.reflect.Type[] actualTypeArguments = ((global::java.lang.reflect.ParameterizedType)type).getActualTypeArguments();
 				if (actualTypeArguments.Length == 1)
 				{
-					global::java.lang.reflect.Type type2 = actualTypeArguments[0];
+					global::java.lang.reflect.Type typeArgument = actualTypeArguments[0];
 					global::java.lang.Class argumentClass;
-					if ((argumentClass = (type2 as global::java.lang.Class)) != null)
+					if ((argumentClass = (typeArgument as global::java.lang.Class)) != null)
 					{
 						return handledType.isAssignableFrom(argumentClass);
 					}
@@ -269,14 +269,14 @@ namespace org.lordanor.dosgi.invocation.handler
 		{
 			global::org.lordanor.dosgi.repository.descriptor.Session result = new global::org.lordanor.dosgi.repository.descriptor.Session();
 			result.setId(global::org.eclipse.emf.ecore.util.EcoreUtil.generateUUID());
-			global::org.lordanor.dosgi.repository.descriptor.Property property = new global::org.lordanor.dosgi.repository.descriptor.Property();
-			property.setKey("username");
-			property.setValue("Admin");
-			global::org.lordanor.dosgi.repository.descriptor.Property property2 = new global::org.lordanor.dosgi.repository.descriptor.Property();
-			property2.setKey("password");
-			property2.setValue("<password>");
-			result.getProperties().@add(property);
-			result.getProperties().@add(property2);
+			global::org.lordanor.dosgi.repository.descriptor.Property usernameProperty = new global::org.lordanor.dosgi.repository.descriptor.Property();
+			usernameProperty.setKey("username");
+			usernameProperty.setValue("Admin");
+			global::org.lordanor.dosgi.repository.descriptor.Property passwordProperty = new global::org.lordanor.dosgi.repository.descriptor.Property();
+			passwordProperty.setKey("password");
+			passwordProperty.setValue("<password>");
+			result.getProperties().@add(usernameProperty);
+			result.getProperties().@add(passwordProperty);
 			return result;
 		}
 

@@ -24,41 +24,34 @@ namespace org.lordanor.dosgi.invocation.handler
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal override object checkInObject(object param)
 		{
-			org.eclipse.emf.ecore.EObject[] eObjects = (org.eclipse.emf.ecore.EObject[]) (object) (org.eclipse.emf.ecore.EObject[]) param;
+			org.eclipse.emf.ecore.EObject[] eObjects = (org.eclipse.emf.ecore.EObject[]) param;
 			string[] uris = new string[eObjects.Length];
 			global::java.util.List resources = new global::java.util.ArrayList();
 			for (int i = 0; i < eObjects.Length; ++i)
 			{
 				org.eclipse.emf.ecore.EObject eObject = eObjects[i];
 				org.eclipse.emf.ecore.resource.Resource resource = eObject.eResource();
-				// An object outside any resource has no URI to resolve later, so the whole call
-				// fails before anything is checked in.
 				if (resource == null)
 				{
-					string looseMessage = (new global::java.lang.StringBuilder()).append("Loose EObject: ").append((object) eObject).toString();
+					string looseMessage = (new global::java.lang.StringBuilder()).append("Loose EObject: ").append(eObject).toString();
 					throw new global::java.lang.RuntimeException(looseMessage);
 				}
-				// Several objects may share a resource; keeping each resource once means it is
-				// checked in once.
-				if (!resources.contains((object) resource))
+				if (!resources.contains(resource))
 				{
-					resources.add((object) resource);
+					resources.add(resource);
 				}
 				// The URI holds the resource URI, then '#' and a fragment locating the object
 				// inside it; checkOutObject splits on that '#'.
 				uris[i] = org.eclipse.emf.ecore.util.EcoreUtil.getURI(eObject).toString();
 			}
 			global::java.lang.System.@out.println((new global::java.lang.StringBuilder()).append("++Do check in of ").append(eObjects.Length).append(" elements (").append(this.getClass().getName()).append(")").toString());
-			// Check-in runs only after every URI is built; a repository failure is rethrown
-			// unchecked and no URIs are returned.
 			try
 			{
 				org.lordanor.dosgi.invocation.handler.AbstractHandler.repositoryHelper.checkInModel(getSession(), resources, global::java.util.Collections.EMPTY_MAP, "Implicit service model check-in");
 			}
 			catch (global::java.lang.Exception e)
 			{
-				global::java.lang.Exception wrapped = e;
-				throw new global::java.lang.RuntimeException((global::System.Exception) wrapped);
+				throw new global::java.lang.RuntimeException(e);
 			}
 			global::java.lang.System.@out.println((new global::java.lang.StringBuilder()).append("++Done check in of ").append(eObjects.Length).append(" elements (").append(this.getClass().getName()).append(")").toString());
 			return uris;
@@ -79,20 +72,18 @@ namespace org.lordanor.dosgi.invocation.handler
 				if (methodType is global::java.lang.Class)
 				{
 					global::java.lang.Class clazz = (global::java.lang.Class) methodType;
-					global::java.lang.Class clazz_elementType = clazz.getComponentType();
-					if (clazz_elementType != null)
+					global::java.lang.Class componentType = clazz.getComponentType();
+					if (componentType != null)
 					{
-						elementType = clazz_elementType;
+						elementType = componentType;
 					}
 				}
-				result = (org.eclipse.emf.ecore.EObject[]) (object) global::java.lang.reflect.Array.newInstance(elementType, uris.Length);
+				result = (org.eclipse.emf.ecore.EObject[]) global::java.lang.reflect.Array.newInstance(elementType, uris.Length);
 			}
 			else
 			{
 				result = new org.eclipse.emf.ecore.EObject[uris.Length];
 			}
-			// One new resource set serves the whole call; each URI still gets its own
-			// createResource call.
 			org.eclipse.emf.ecore.resource.ResourceSet resourceSet = new org.eclipse.emf.ecore.resource.impl.ResourceSetImpl();
 			for (int i = 0; i < uris.Length; ++i)
 			{
@@ -105,57 +96,49 @@ namespace org.lordanor.dosgi.invocation.handler
 				org.eclipse.emf.ecore.resource.Resource resource = resourceSet.createResource(resourceUri);
 				if (resource == null)
 				{
-					string message = (new global::java.lang.StringBuilder()).append("Resource for URI ").append((object) resourceUri).append(" does not exist").toString();
+					string message = (new global::java.lang.StringBuilder()).append("Resource for URI ").append(resourceUri).append(" does not exist").toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
-				global::java.lang.System.@out.println((new global::java.lang.StringBuilder()).append("++Do check out of eobject: ").append((object) resourceUri).append(" (").append(this.getClass().getName()).append(")").toString());
+				global::java.lang.System.@out.println((new global::java.lang.StringBuilder()).append("++Do check out of eobject: ").append(resourceUri).append(" (").append(this.getClass().getName()).append(")").toString());
 				try
 				{
 					org.lordanor.dosgi.invocation.handler.AbstractHandler.repositoryHelper.checkOutModel(getSession(), resource, global::java.util.Collections.EMPTY_MAP);
 				}
 				catch (global::java.lang.Exception e)
 				{
-					throw new global::java.lang.RuntimeException((global::System.Exception) e);
+					throw new global::java.lang.RuntimeException(e);
 				}
-				// Tracking is switched on only when the shared flag asks for it, so a later
-				// isModified check can see changes made after checkout.
 				if (org.lordanor.dosgi.invocation.handler.AbstractHandler.isTrackingModifications() && !resource.isTrackingModification())
 				{
 					resource.setTrackingModification(true);
 				}
 				org.eclipse.emf.ecore.EObject eObject = resource.getEObject(eObjectUri.fragment());
-				global::java.lang.System.@out.println((new global::java.lang.StringBuilder()).append("++Done check out of eobject: ").append(uri).append(" -> ").append((object) eObject).append(" (").append(this.getClass().getName()).append(")").toString());
+				global::java.lang.System.@out.println((new global::java.lang.StringBuilder()).append("++Done check out of eobject: ").append(uri).append(" -> ").append(eObject).append(" (").append(this.getClass().getName()).append(")").toString());
 				result[i] = eObject;
 			}
 			return result;
 		}
 		
-		/// <summary>
-		/// Only elements EObjectHandler reports as modified are checked in; if none are, no
-		/// check-in happens at all.
-		/// </summary>
 		[LineNumberTable(new byte[]{71, 140, 134, 135, 120, 109, 9, 232, 70, 107, 152})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal override void updateObject(object param)
 		{
-			org.eclipse.emf.ecore.EObject[] eObjects = (org.eclipse.emf.ecore.EObject[]) (object) (org.eclipse.emf.ecore.EObject[]) param;
+			org.eclipse.emf.ecore.EObject[] eObjects = (org.eclipse.emf.ecore.EObject[]) param;
 			global::java.util.ArrayList changedList = new global::java.util.ArrayList();
-			org.lordanor.dosgi.invocation.handler.EObjectHandler eObjectHandler = new org.lordanor.dosgi.invocation.handler.EObjectHandler((org.lordanor.dosgi.invocation.handler.AbstractHandler) null);
-			org.eclipse.emf.ecore.EObject[] candidates = eObjects;
-			int count = candidates.Length;
-			for (int index = 0; index < count; ++index)
+			org.lordanor.dosgi.invocation.handler.EObjectHandler eObjectHandler = new org.lordanor.dosgi.invocation.handler.EObjectHandler(null);
+			for (int index = 0; index < eObjects.Length; ++index)
 			{
-				org.eclipse.emf.ecore.EObject eObject = candidates[index];
-				if (eObjectHandler.isObjectModified((object) eObject))
+				org.eclipse.emf.ecore.EObject eObject = eObjects[index];
+				if (eObjectHandler.isObjectModified(eObject))
 				{
-					changedList.add((object) eObject);
+					changedList.add(eObject);
 				}
 			}
 			if (!changedList.isEmpty())
 			{
 				// The target array is typed EObject[] so the cast at the top of checkInObject
 				// holds.
-				this.checkInObject((object) (object[]) changedList.toArray((object[]) new org.eclipse.emf.ecore.EObject[changedList.size()]));
+				this.checkInObject(changedList.toArray(new org.eclipse.emf.ecore.EObject[changedList.size()]));
 			}
 		}
 		

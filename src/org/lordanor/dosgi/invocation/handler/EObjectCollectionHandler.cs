@@ -25,11 +25,11 @@ namespace org.lordanor.dosgi.invocation.handler
 		protected internal override object checkInObject(object param)
 		{
 			global::java.util.Collection eObjectCollection = (global::java.util.Collection) param;
-			org.lordanor.dosgi.invocation.handler.EObjectArrayHandler eObjectArrayHandler = new org.lordanor.dosgi.invocation.handler.EObjectArrayHandler((org.lordanor.dosgi.invocation.handler.AbstractHandler) null);
+			org.lordanor.dosgi.invocation.handler.EObjectArrayHandler eObjectArrayHandler = new org.lordanor.dosgi.invocation.handler.EObjectArrayHandler(null);
 			// A typed EObject[] target keeps the array handler's cast valid; the collection's
 			// iteration order sets the URI order.
-			org.eclipse.emf.ecore.EObject[] eObjects = (org.eclipse.emf.ecore.EObject[]) (object)(object[]) eObjectCollection.toArray((object[]) new org.eclipse.emf.ecore.EObject[eObjectCollection.size()]);
-			return eObjectArrayHandler.checkInObject((object) eObjects);
+			org.eclipse.emf.ecore.EObject[] eObjects = (org.eclipse.emf.ecore.EObject[]) eObjectCollection.toArray(new org.eclipse.emf.ecore.EObject[eObjectCollection.size()]);
+			return eObjectArrayHandler.checkInObject(eObjects);
 		}
 		
 		[LineNumberTable(new byte[]{159, 173, 134, 135, 147, 120, 41, 200})]
@@ -37,17 +37,15 @@ namespace org.lordanor.dosgi.invocation.handler
 		protected internal override object checkOutObject(string[] uris, global::java.lang.Class methodType)
 		{
 			global::java.util.List result = new global::java.util.ArrayList();
-			org.lordanor.dosgi.invocation.handler.EObjectArrayHandler eObjectArrayHandler = new org.lordanor.dosgi.invocation.handler.EObjectArrayHandler((org.lordanor.dosgi.invocation.handler.AbstractHandler) null);
-			// A null method type makes the array handler build a plain EObject[], which is copied
-			// into an ArrayList, so a List is always returned.
-			org.eclipse.emf.ecore.EObject[] eObjects = (org.eclipse.emf.ecore.EObject[]) (object)(org.eclipse.emf.ecore.EObject[]) eObjectArrayHandler.checkOutObject(uris, (global::java.lang.Class) null);
+			org.lordanor.dosgi.invocation.handler.EObjectArrayHandler eObjectArrayHandler = new org.lordanor.dosgi.invocation.handler.EObjectArrayHandler(null);
+			org.eclipse.emf.ecore.EObject[] eObjects = (org.eclipse.emf.ecore.EObject[]) eObjectArrayHandler.checkOutObject(uris, null);
 			int count = eObjects.Length;
 			for (int index = 0; index < count; ++index)
 			{
 				org.eclipse.emf.ecore.EObject eObject = eObjects[index];
-				result.add((object) eObject);
+				result.add(eObject);
 			}
-			return (object) result;
+			return result;
 		}
 		
 		[LineNumberTable(new byte[]{159, 188, 135, 103, 103})]
@@ -55,11 +53,9 @@ namespace org.lordanor.dosgi.invocation.handler
 		protected internal override void updateObject(object param)
 		{
 			global::java.util.Collection eObjectCollection = (global::java.util.Collection) param;
-			org.lordanor.dosgi.invocation.handler.EObjectArrayHandler eObjectArrayHandler = new org.lordanor.dosgi.invocation.handler.EObjectArrayHandler((org.lordanor.dosgi.invocation.handler.AbstractHandler) null);
-			org.eclipse.emf.ecore.EObject[] eObjects = (org.eclipse.emf.ecore.EObject[]) (object)(object[]) eObjectCollection.toArray((object[]) new org.eclipse.emf.ecore.EObject[eObjectCollection.size()]);
-			// Delegating keeps the array handler's rule that only modified elements get checked
-			// in.
-			eObjectArrayHandler.updateObject((object) eObjects);
+			org.lordanor.dosgi.invocation.handler.EObjectArrayHandler eObjectArrayHandler = new org.lordanor.dosgi.invocation.handler.EObjectArrayHandler(null);
+			org.eclipse.emf.ecore.EObject[] eObjects = (org.eclipse.emf.ecore.EObject[]) eObjectCollection.toArray(new org.eclipse.emf.ecore.EObject[eObjectCollection.size()]);
+			eObjectArrayHandler.updateObject(eObjects);
 		}
 		
 		[Signature("(Ljava/lang/Class<*>;Ljava/lang/reflect/Type;)Ljava/lang/Class<*>;")]
@@ -67,8 +63,6 @@ namespace org.lordanor.dosgi.invocation.handler
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal override global::java.lang.Class convertClass(global::java.lang.Class clazz, global::java.lang.reflect.Type type)
 		{
-			// Only parameterised types such as Collection<Foo> are inspected: a type argument that
-			// is an EObject class gives a String array; otherwise the declared class is kept.
 			if (type is global::java.lang.reflect.ParameterizedType)
 			{
 				global::java.lang.reflect.ParameterizedType pType = (global::java.lang.reflect.ParameterizedType) type;
@@ -97,9 +91,6 @@ namespace org.lordanor.dosgi.invocation.handler
 			return ikvm.@internal.ClassLiteral<java.util.Collection>.Value;
 		}
 		
-		/// <summary>
-		/// Beyond the base check, the collection must be non-empty and hold nothing but EObjects.
-		/// </summary>
 		[LineNumberTable(new byte[]{28, 136, 102, 162, 135, 135, 107, 162, 107, 135, 107, 130, 130})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal override bool isObjectHandled(object obj)
@@ -110,7 +101,6 @@ namespace org.lordanor.dosgi.invocation.handler
 			}
 			global::java.util.Collection collection = (global::java.util.Collection) obj;
 			global::java.util.Iterator it = collection.iterator();
-			// An empty collection has no element to show it holds EObjects, so it is not handled.
 			if (collection.isEmpty())
 			{
 				return false;
@@ -118,8 +108,6 @@ namespace org.lordanor.dosgi.invocation.handler
 			while (it.hasNext())
 			{
 				object next = it.next();
-				// One element that is not an EObject, null included, makes the whole collection
-				// unhandled.
 				if (!(next is org.eclipse.emf.ecore.EObject))
 				{
 					return false;
@@ -134,9 +122,6 @@ namespace org.lordanor.dosgi.invocation.handler
 			return ikvm.@internal.ClassLiteral<org.eclipse.emf.ecore.EObject>.Value;
 		}
 		
-		/// <summary>
-		/// Always true, so a collection is never skipped as unmodified here.
-		/// </summary>
 		public override bool isObjectModified(object obj)
 		{
 			return true;

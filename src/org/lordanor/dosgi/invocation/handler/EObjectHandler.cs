@@ -20,10 +20,6 @@ namespace org.lordanor.dosgi.invocation.handler
 		{
 		}
 		
-		/// <summary>
-		/// Only an EObject whose resource reports unsaved changes counts as modified; any other
-		/// object is never modified.
-		/// </summary>
 		[LineNumberTable(new byte[]{13, 107, 179})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool isObjectModified(object obj)
@@ -35,11 +31,8 @@ namespace org.lordanor.dosgi.invocation.handler
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal override object checkInObject(object param)
 		{
-			// The delegate gets no next handler because it is used only for its conversion logic,
-			// not as a link in the chain.
-			org.lordanor.dosgi.invocation.handler.EObjectArrayHandler eObjectArrayHandler = new org.lordanor.dosgi.invocation.handler.EObjectArrayHandler((org.lordanor.dosgi.invocation.handler.AbstractHandler) null);
-			string[] uris = (string[]) (object)(string[]) eObjectArrayHandler.checkInObject((object) new org.eclipse.emf.ecore.EObject[]{(org.eclipse.emf.ecore.EObject) param});
-			// One object in gives one URI out, so index 0 is the URI of param.
+			org.lordanor.dosgi.invocation.handler.EObjectArrayHandler eObjectArrayHandler = new org.lordanor.dosgi.invocation.handler.EObjectArrayHandler(null);
+			string[] uris = (string[]) eObjectArrayHandler.checkInObject(new org.eclipse.emf.ecore.EObject[]{(org.eclipse.emf.ecore.EObject) param});
 			return uris[0];
 		}
 		
@@ -56,23 +49,19 @@ namespace org.lordanor.dosgi.invocation.handler
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal override object checkOutObject(string[] uris, global::java.lang.Class methodType)
 		{
-			// Checking out one URI yields a one-element array, whose first entry is the object.
-			org.lordanor.dosgi.invocation.handler.EObjectArrayHandler eObjectArrayHandler = new org.lordanor.dosgi.invocation.handler.EObjectArrayHandler((org.lordanor.dosgi.invocation.handler.AbstractHandler) null);
+			org.lordanor.dosgi.invocation.handler.EObjectArrayHandler eObjectArrayHandler = new org.lordanor.dosgi.invocation.handler.EObjectArrayHandler(null);
 			object result = eObjectArrayHandler.checkOutObject(uris, methodType);
 			if (result is org.eclipse.emf.ecore.EObject[])
 			{
-				org.eclipse.emf.ecore.EObject[] eObjects = (org.eclipse.emf.ecore.EObject[]) (object)(org.eclipse.emf.ecore.EObject[]) result;
+				org.eclipse.emf.ecore.EObject[] eObjects = (org.eclipse.emf.ecore.EObject[]) result;
 				return eObjects[0];
 			}
 			else
 			{
-				string message = (new global::java.lang.StringBuilder()).append("Unexpected result of ").append((object) ikvm.@internal.ClassLiteral<org.lordanor.dosgi.invocation.handler.EObjectArrayHandler>.Value).toString();
+				string message = (new global::java.lang.StringBuilder()).append("Unexpected result of ").append(ikvm.@internal.ClassLiteral<org.lordanor.dosgi.invocation.handler.EObjectArrayHandler>.Value).toString();
 				throw new global::java.lang.RuntimeException(message);
 			}
 		}
-		/// <summary>
-		/// Updating a single object always checks it in again, with no modification test.
-		/// </summary>
 		[LineNumberTable(new byte[]{159, 190, 104})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal override void updateObject(object param)

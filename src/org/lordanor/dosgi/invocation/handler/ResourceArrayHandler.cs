@@ -32,14 +32,12 @@ namespace org.lordanor.dosgi.invocation.handler
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal override object checkInObject(object param)
 		{
-			global::org.eclipse.emf.ecore.resource.Resource[] array = (global::org.eclipse.emf.ecore.resource.Resource[])param;
-			global::java.lang.System.@out.println("++Do check in of " + array.Length + " resources (" + this.getClass().getName() + ")");
+			global::org.eclipse.emf.ecore.resource.Resource[] resources = (global::org.eclipse.emf.ecore.resource.Resource[])param;
+			global::java.lang.System.@out.println("++Do check in of " + resources.Length + " resources (" + this.getClass().getName() + ")");
 			global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-			global::org.eclipse.emf.ecore.resource.Resource[] array2 = array;
-			int num = array2.Length;
-			for (int i = 0; i < num; i++)
+			for (int i = 0; i < resources.Length; i++)
 			{
-				global::org.eclipse.emf.ecore.resource.Resource o = array2[i];
+				global::org.eclipse.emf.ecore.resource.Resource o = resources[i];
 				arrayList.@add(o);
 			}
 			global::org.lordanor.dosgi.invocation.handler.ResourceCollectionHandler resourceCollectionHandler = new global::org.lordanor.dosgi.invocation.handler.ResourceCollectionHandler(null);
@@ -57,8 +55,8 @@ namespace org.lordanor.dosgi.invocation.handler
 		{
 			global::org.lordanor.dosgi.invocation.handler.ResourceCollectionHandler resourceCollectionHandler = new global::org.lordanor.dosgi.invocation.handler.ResourceCollectionHandler(null);
 			global::java.util.Collection collection = (global::java.util.Collection)resourceCollectionHandler.checkOutObject(uris, methodType);
-			global::org.eclipse.emf.ecore.resource.Resource[] array = new global::org.eclipse.emf.ecore.resource.Resource[collection.size()];
-			return collection.toArray((object[])array);
+			global::org.eclipse.emf.ecore.resource.Resource[] resources = new global::org.eclipse.emf.ecore.resource.Resource[collection.size()];
+			return collection.toArray(resources);
 		}
 
 		[LineNumberTable(new byte[]
@@ -74,13 +72,11 @@ namespace org.lordanor.dosgi.invocation.handler
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal override void updateObject(object param)
 		{
-			global::org.eclipse.emf.ecore.resource.Resource[] array = (global::org.eclipse.emf.ecore.resource.Resource[])param;
+			global::org.eclipse.emf.ecore.resource.Resource[] resources = (global::org.eclipse.emf.ecore.resource.Resource[])param;
 			global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-			global::org.eclipse.emf.ecore.resource.Resource[] array2 = array;
-			int num = array2.Length;
-			for (int i = 0; i < num; i++)
+			for (int i = 0; i < resources.Length; i++)
 			{
-				global::org.eclipse.emf.ecore.resource.Resource o = array2[i];
+				global::org.eclipse.emf.ecore.resource.Resource o = resources[i];
 				arrayList.@add(o);
 			}
 			global::org.lordanor.dosgi.invocation.handler.ResourceCollectionHandler resourceCollectionHandler = new global::org.lordanor.dosgi.invocation.handler.ResourceCollectionHandler(null);

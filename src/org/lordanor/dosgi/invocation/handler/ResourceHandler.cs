@@ -41,11 +41,11 @@ namespace org.lordanor.dosgi.invocation.handler
 		protected internal override object checkInObject(object param)
 		{
 			global::org.lordanor.dosgi.invocation.handler.ResourceArrayHandler resourceArrayHandler = new global::org.lordanor.dosgi.invocation.handler.ResourceArrayHandler(null);
-			global::org.eclipse.emf.ecore.resource.Resource[] array = new global::org.eclipse.emf.ecore.resource.Resource[]
+			global::org.eclipse.emf.ecore.resource.Resource[] resources = new global::org.eclipse.emf.ecore.resource.Resource[]
 			{
 				(global::org.eclipse.emf.ecore.resource.Resource)param
 			};
-			return ((string[])resourceArrayHandler.checkInObject(array))[0];
+			return ((string[])resourceArrayHandler.checkInObject(resources))[0];
 		}
 
 		[LineNumberTable(new byte[]
