@@ -2,7 +2,7 @@ namespace org.lordanor.core.lib {
     [IKVM.Attributes.ImplementsAttribute(new string[] { "org.lordanor.core.lib.ILordaNorHelper" })]
     public interface IRepositoryHelper : ILordaNorHelper {
         [IKVM.Attributes.SignatureAttribute("(Ljava/util/HashMap<Ljava/lang/String;Ljava/lang/String;>;)V")]
-        void setProjectPathMap(java.util.HashMap hashMap);
+        void setProjectPathMap(java.util.HashMap projectPathMap);
         [IKVM.Attributes.SignatureAttribute("()Ljava/util/HashMap<Ljava/lang/String;Ljava/lang/String;>;")]
         java.util.HashMap getProjectPathMap();
         [IKVM.Attributes.SignatureAttribute("()Ljava/util/List<Ljava/lang/String;>;")]
@@ -12,16 +12,16 @@ namespace org.lordanor.core.lib {
         void checkInModel(org.lordanor.dosgi.repository.descriptor.Session session, org.eclipse.emf.ecore.resource.Resource resource, java.util.Map options, string comment);
         [IKVM.Attributes.SignatureAttribute("(Lorg/lordanor/dosgi/repository/descriptor/Session;Lorg/eclipse/emf/ecore/resource/Resource;Lorg/eclipse/emf/common/util/URI;Ljava/util/Map<**>;Ljava/lang/String;)V")]
         [IKVM.Attributes.ThrowsAttribute(new string[] { "org.lordanor.dosgi.repository.descriptor.RepositoryAuthentificationException", "org.lordanor.dosgi.repository.descriptor.NonExistingResourceException", "java.io.IOException", "org.lordanor.dosgi.repository.descriptor.InvalidValueException", "org.lordanor.dosgi.repository.descriptor.ConstraintViolationException", "org.lordanor.dosgi.repository.descriptor.LockedException", "org.lordanor.dosgi.repository.descriptor.UnresolvedReferencesException" })]
-        void checkInModel(org.lordanor.dosgi.repository.descriptor.Session session, org.eclipse.emf.ecore.resource.Resource resource, org.eclipse.emf.common.util.URI uris, java.util.Map options, string comment);
+        void checkInModel(org.lordanor.dosgi.repository.descriptor.Session session, org.eclipse.emf.ecore.resource.Resource resource, org.eclipse.emf.common.util.URI uri, java.util.Map options, string comment);
         [IKVM.Attributes.SignatureAttribute("(Lorg/lordanor/dosgi/repository/descriptor/Session;Lorg/eclipse/emf/ecore/resource/Resource;Ljava/util/Map<**>;)V")]
         [IKVM.Attributes.ThrowsAttribute(new string[] { "org.lordanor.dosgi.repository.descriptor.RepositoryAuthentificationException", "java.io.IOException", "org.lordanor.dosgi.repository.descriptor.UnresolvedReferencesException", "org.lordanor.dosgi.repository.descriptor.NonExistingResourceException" })]
         void checkOutModel(org.lordanor.dosgi.repository.descriptor.Session session, org.eclipse.emf.ecore.resource.Resource resource, java.util.Map options);
         [IKVM.Attributes.SignatureAttribute("(Lorg/lordanor/dosgi/repository/descriptor/Session;Ljava/util/List<Lorg/eclipse/emf/ecore/resource/Resource;>;Ljava/util/Map<**>;Ljava/lang/String;)V")]
         [IKVM.Attributes.ThrowsAttribute(new string[] { "org.lordanor.dosgi.repository.descriptor.RepositoryAuthentificationException", "java.io.IOException", "org.lordanor.dosgi.repository.descriptor.NonExistingResourceException", "org.lordanor.dosgi.repository.descriptor.InvalidValueException", "org.lordanor.dosgi.repository.descriptor.ConstraintViolationException", "org.lordanor.dosgi.repository.descriptor.LockedException", "org.lordanor.dosgi.repository.descriptor.UnresolvedReferencesException" })]
-        void checkInModel(org.lordanor.dosgi.repository.descriptor.Session session, java.util.List list, java.util.Map options, string comment);
+        void checkInModel(org.lordanor.dosgi.repository.descriptor.Session session, java.util.List resources, java.util.Map options, string comment);
         [IKVM.Attributes.SignatureAttribute("(Lorg/lordanor/dosgi/repository/descriptor/Session;Ljava/util/List<Lorg/eclipse/emf/ecore/resource/Resource;>;Ljava/util/Map<**>;)V")]
         [IKVM.Attributes.ThrowsAttribute(new string[] { "org.lordanor.dosgi.repository.descriptor.RepositoryAuthentificationException", "java.io.IOException", "org.lordanor.dosgi.repository.descriptor.UnresolvedReferencesException", "org.lordanor.dosgi.repository.descriptor.NonExistingResourceException" })]
-        void checkOutModel(org.lordanor.dosgi.repository.descriptor.Session session, java.util.List list, java.util.Map options);
+        void checkOutModel(org.lordanor.dosgi.repository.descriptor.Session session, java.util.List resources, java.util.Map options);
         [IKVM.Attributes.ThrowsAttribute(new string[] { "org.lordanor.dosgi.repository.descriptor.RepositoryAuthentificationException", "java.io.IOException", "org.lordanor.dosgi.repository.descriptor.NonExistingResourceException" })]
         void checkOutFile(org.lordanor.dosgi.repository.descriptor.Session session, org.eclipse.emf.common.util.URI uri, long revision, java.io.File _file);
         [IKVM.Attributes.ThrowsAttribute(new string[] { "org.lordanor.dosgi.repository.descriptor.RepositoryAuthentificationException", "java.io.IOException", "org.lordanor.dosgi.repository.descriptor.NonExistingResourceException" })]
@@ -32,7 +32,7 @@ namespace org.lordanor.core.lib {
         void setModelExtensions(string[] extensions);
         [IKVM.Attributes.ThrowsAttribute(new string[] { "org.lordanor.dosgi.repository.descriptor.RepositoryRuntimeException", "org.lordanor.dosgi.repository.descriptor.InvalidValueException", "org.lordanor.dosgi.repository.descriptor.RepositoryAuthentificationException", "org.lordanor.dosgi.repository.descriptor.LockedException" })]
         [IKVM.Attributes.SignatureAttribute("(Lorg/lordanor/dosgi/repository/descriptor/Session;Ljava/util/List<Lorg/lordanor/dosgi/repository/descriptor/PathFileContentMapEntry;>;Ljava/util/List<Lorg/lordanor/dosgi/repository/descriptor/PathFileContentMapEntry;>;Ljava/util/List<Ljava/lang/String;>;Ljava/util/List<Ljava/lang/String;>;Ljava/lang/String;)V")]
-        void commit(org.lordanor.dosgi.repository.descriptor.Session session, java.util.List list1, java.util.List list2, java.util.List list3, java.util.List list4, string comment);
+        void commit(org.lordanor.dosgi.repository.descriptor.Session session, java.util.List createFileMap, java.util.List checkInFileMap, java.util.List folderPaths, java.util.List deletionPaths, string comment);
         [IKVM.Attributes.ThrowsAttribute(new string[] { "org.lordanor.dosgi.repository.descriptor.RepositoryAuthentificationException", "java.io.IOException", "org.lordanor.dosgi.repository.descriptor.NonExistingResourceException", "org.lordanor.dosgi.repository.descriptor.InvalidValueException", "org.lordanor.dosgi.repository.descriptor.ConstraintViolationException", "org.lordanor.dosgi.repository.descriptor.LockedException", "org.lordanor.dosgi.repository.descriptor.UnresolvedReferencesException" })]
         void checkInFile(org.lordanor.dosgi.repository.descriptor.Session session, org.eclipse.emf.common.util.URI uri, java.io.File _file, string comment);
         [IKVM.Attributes.ThrowsAttribute(new string[] { "org.lordanor.dosgi.repository.descriptor.RepositoryAuthentificationException", "java.io.IOException", "org.lordanor.dosgi.repository.descriptor.NonExistingResourceException", "org.lordanor.dosgi.repository.descriptor.InvalidValueException", "org.lordanor.dosgi.repository.descriptor.ConstraintViolationException", "org.lordanor.dosgi.repository.descriptor.LockedException", "org.lordanor.dosgi.repository.descriptor.UnresolvedReferencesException" })]
@@ -68,7 +68,7 @@ namespace org.lordanor.core.lib {
         org.lordanor.dosgi.repository.descriptor.IncomingReferencesInfo[] getIncomingReferences(org.lordanor.dosgi.repository.descriptor.Session session, org.eclipse.emf.common.util.URI uri);
         [IKVM.Attributes.SignatureAttribute("(Lorg/lordanor/dosgi/repository/descriptor/Session;Lorg/eclipse/emf/common/util/URI;Lorg/eclipse/emf/common/util/URI;)Ljava/util/List<Lorg/eclipse/emf/ecore/resource/Resource;>;")]
         [IKVM.Attributes.ThrowsAttribute(new string[] { "org.lordanor.dosgi.repository.descriptor.RepositoryAuthentificationException", "org.lordanor.dosgi.repository.descriptor.NonExistingResourceException", "java.io.IOException", "org.lordanor.dosgi.repository.descriptor.UnresolvedReferencesException" })]
-        java.util.List getReferencingResources(org.lordanor.dosgi.repository.descriptor.Session session, org.eclipse.emf.common.util.URI uri1, org.eclipse.emf.common.util.URI uri2);
+        java.util.List getReferencingResources(org.lordanor.dosgi.repository.descriptor.Session session, org.eclipse.emf.common.util.URI referencedUri, org.eclipse.emf.common.util.URI scopeUri);
         org.eclipse.emf.common.util.URI getResourceUri(org.eclipse.emf.common.util.URI uri);
         [IKVM.Attributes.ThrowsAttribute(new string[] { "org.lordanor.dosgi.repository.descriptor.RepositoryAuthentificationException" })]
         string createDir(org.lordanor.dosgi.repository.descriptor.Session session, org.eclipse.emf.common.util.URI uri, string comment);
@@ -97,7 +97,7 @@ namespace org.lordanor.core.lib {
             [IKVM.Attributes.ModifiersAttribute((IKVM.Attributes.Modifiers)16409)]
             public static PingType SERVICE_REQUEST;
             [IKVM.Attributes.ModifiersAttribute((IKVM.Attributes.Modifiers)4122)]
-            private static PingType[] jbx;
+            private static PingType[] allValues;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [System.Runtime.CompilerServices.SpecialName]
             public static void jby() {
@@ -111,18 +111,13 @@ namespace org.lordanor.core.lib {
             static PingType() {
                 WSDL_REQUEST = new PingType("WSDL_REQUEST", 0);
                 SERVICE_REQUEST = new PingType("SERVICE_REQUEST", 1);
-                jbx = new PingType[] { WSDL_REQUEST, SERVICE_REQUEST };
+                allValues = new PingType[] { WSDL_REQUEST, SERVICE_REQUEST };
             }
             [IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
             public static PingType[] values() {
-                PingType[] d = jbx;
-                PingType[] a = d;
-                int e = 0;
-                int b;
-                PingType[] g = new PingType[b = a.Length];
-                PingType[] c = g;
-                IKVM.Runtime.ByteCodeHelper.arraycopy_fast((System.Array)d, e, (System.Array)g, 0, b);
-                return c;
+                PingType[] result = new PingType[allValues.Length];
+                IKVM.Runtime.ByteCodeHelper.arraycopy_fast(allValues, 0, result, 0, allValues.Length);
+                return result;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.LineNumberTableAttribute((ushort)1)]

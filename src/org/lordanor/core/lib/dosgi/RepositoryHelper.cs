@@ -88,9 +88,9 @@ namespace org.lordanor.core.lib.dosgi
 
 		// --- own state ---
 
-		public virtual void setProjectPathMap(global::java.util.HashMap hashMap)
+		public virtual void setProjectPathMap(global::java.util.HashMap projectPathMap)
 		{
-			this.projectPathMap = hashMap;
+			this.projectPathMap = projectPathMap;
 		}
 
 		public virtual global::java.util.HashMap getProjectPathMap()
@@ -162,12 +162,12 @@ namespace org.lordanor.core.lib.dosgi
 			this.checkInModel(session, resource, resource.getURI(), options, comment);
 		}
 
-		/// <summary>Checks the resource in as the model at uris; then the files to check in.</summary>
-		public virtual void checkInModel(global::org.lordanor.dosgi.repository.descriptor.Session session, global::org.eclipse.emf.ecore.resource.Resource resource, global::org.eclipse.emf.common.util.URI uris, global::java.util.Map options, string comment)
+		/// <summary>Checks the resource in as the model at uri; then the files to check in.</summary>
+		public virtual void checkInModel(global::org.lordanor.dosgi.repository.descriptor.Session session, global::org.eclipse.emf.ecore.resource.Resource resource, global::org.eclipse.emf.common.util.URI uri, global::java.util.Map options, string comment)
 		{
 			global::java.io.ByteArrayOutputStream xmi = new global::java.io.ByteArrayOutputStream();
 			resource.save(xmi, options);
-			this.checkIn(session, this.path(uris), new global::javax.activation.DataHandler(new global::javax.mail.util.ByteArrayDataSource(xmi.toByteArray(), "application/xml")), true, comment);
+			this.checkIn(session, this.path(uri), new global::javax.activation.DataHandler(new global::javax.mail.util.ByteArrayDataSource(xmi.toByteArray(), "application/xml")), true, comment);
 			while (!this.filesToCheckin.isEmpty())
 			{
 				string file = (string) this.filesToCheckin.remove(0);
@@ -175,9 +175,9 @@ namespace org.lordanor.core.lib.dosgi
 			}
 		}
 
-		public virtual void checkInModel(global::org.lordanor.dosgi.repository.descriptor.Session session, global::java.util.List list, global::java.util.Map options, string comment)
+		public virtual void checkInModel(global::org.lordanor.dosgi.repository.descriptor.Session session, global::java.util.List resources, global::java.util.Map options, string comment)
 		{
-			global::java.util.Iterator it = list.iterator();
+			global::java.util.Iterator it = resources.iterator();
 			while (it.hasNext())
 				this.checkInModel(session, (global::org.eclipse.emf.ecore.resource.Resource) it.next(), options, comment);
 		}
@@ -192,9 +192,9 @@ namespace org.lordanor.core.lib.dosgi
 			resource.load(((global::javax.activation.DataHandler) model.value).getInputStream(), options);
 		}
 
-		public virtual void checkOutModel(global::org.lordanor.dosgi.repository.descriptor.Session session, global::java.util.List list, global::java.util.Map options)
+		public virtual void checkOutModel(global::org.lordanor.dosgi.repository.descriptor.Session session, global::java.util.List resources, global::java.util.Map options)
 		{
-			global::java.util.Iterator it = list.iterator();
+			global::java.util.Iterator it = resources.iterator();
 			while (it.hasNext())
 				this.checkOutModel(session, (global::org.eclipse.emf.ecore.resource.Resource) it.next(), options);
 		}
@@ -242,9 +242,9 @@ namespace org.lordanor.core.lib.dosgi
 			return new global::org.lordanor.core.lib.types.DefaultLordaNorDataSource(uri, this.checkOut(session, uri, revision).getDataSource());
 		}
 
-		public virtual void commit(global::org.lordanor.dosgi.repository.descriptor.Session session, global::java.util.List list1, global::java.util.List list2, global::java.util.List list3, global::java.util.List list4, string comment)
+		public virtual void commit(global::org.lordanor.dosgi.repository.descriptor.Session session, global::java.util.List createFileMap, global::java.util.List checkInFileMap, global::java.util.List folderPaths, global::java.util.List deletionPaths, string comment)
 		{
-			this.getService().commit(holder(session), list1, list2, list3, list4, comment, holder(null));
+			this.getService().commit(holder(session), createFileMap, checkInFileMap, folderPaths, deletionPaths, comment, holder(null));
 		}
 
 		// --- paths ---
@@ -355,15 +355,15 @@ namespace org.lordanor.core.lib.dosgi
 			return (global::org.lordanor.dosgi.repository.descriptor.IncomingReferencesInfo[]) infos.toArray(new global::org.lordanor.dosgi.repository.descriptor.IncomingReferencesInfo[infos.size()]);
 		}
 
-		/// <summary>The models referring to uri1 that lie under uri2 (anywhere where it is null),
+		/// <summary>The models referring to referencedUri that lie under scopeUri (anywhere where it is null),
 		/// checked out into resources of one new resource set.</summary>
-		public virtual global::java.util.List getReferencingResources(global::org.lordanor.dosgi.repository.descriptor.Session session, global::org.eclipse.emf.common.util.URI uri1, global::org.eclipse.emf.common.util.URI uri2)
+		public virtual global::java.util.List getReferencingResources(global::org.lordanor.dosgi.repository.descriptor.Session session, global::org.eclipse.emf.common.util.URI referencedUri, global::org.eclipse.emf.common.util.URI scopeUri)
 		{
 			global::org.eclipse.emf.ecore.resource.ResourceSet resourceSet = new global::org.eclipse.emf.ecore.resource.impl.ResourceSetImpl();
 			global::java.util.List result = new global::java.util.ArrayList();
-			foreach (global::org.lordanor.dosgi.repository.descriptor.IncomingReferencesInfo info in this.getIncomingReferences(session, uri1))
+			foreach (global::org.lordanor.dosgi.repository.descriptor.IncomingReferencesInfo info in this.getIncomingReferences(session, referencedUri))
 			{
-				if (uri2 != null && !info.getSource().StartsWith(this.path(uri2)))
+				if (scopeUri != null && !info.getSource().StartsWith(this.path(scopeUri)))
 					continue;
 				global::org.eclipse.emf.ecore.resource.Resource resource = resourceSet.createResource(global::org.eclipse.emf.common.util.URI.createURI(info.getSource()));
 				this.checkOutModel(session, resource, global::java.util.Collections.EMPTY_MAP);
