@@ -22,8 +22,8 @@ namespace org.lordanor.core.lib
                   	{
                      	try 
                      	{
-                       		object createExecutableExtension = element.createExecutableExtension("class");
-                       		if (createExecutableExtension is IRepositoryHelper)
+                       		object executableExtension = element.createExecutableExtension("class");
+                       		if (executableExtension is IRepositoryHelper)
                        		{
                        			if (result == null)
                            			result = (IRepositoryHelper) element.createExecutableExtension("class");
@@ -72,8 +72,8 @@ namespace org.lordanor.core.lib
                   	{
                      	try 
                      	{
-                       		object createExecutableExtension = element.createExecutableExtension("class");
-                       		if (createExecutableExtension is IServicesHelper)
+                       		object executableExtension = element.createExecutableExtension("class");
+                       		if (executableExtension is IServicesHelper)
                        		{
                        			if (result == null)
                            			result = (IServicesHelper) element.createExecutableExtension("class");
@@ -110,7 +110,7 @@ namespace org.lordanor.core.lib
         }
         
         /*
-         *  Retrieves the extension with the given extension point Id
+         *  Retrieves the extensions of the extension point extensionPointID
          */
       	[MethodImpl(MethodImplOptions.NoInlining)]
         static IExtension[] getExtensions(){

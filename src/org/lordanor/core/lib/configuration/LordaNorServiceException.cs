@@ -24,7 +24,7 @@ namespace org.lordanor.core.lib.configuration
 		}
 
 		[IKVM.Attributes.HideFromJava]
-		protected LordaNorServiceException(System.Runtime.Serialization.SerializationInfo _, System.Runtime.Serialization.StreamingContext __) : base(_, __)
+		protected LordaNorServiceException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
 		{
 		}
 	}

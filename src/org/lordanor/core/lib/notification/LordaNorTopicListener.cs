@@ -101,18 +101,18 @@ namespace org.lordanor.core.lib.notification
 						msgStr = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(msgStr)).append((char) (byteSequence.getData()[i] & 0xff)).toString();
 					}
 				}
-				string ChangeDescription = null;
+				string changeDescription = null;
 				int i1 = global::java.lang.String.instancehelper_indexOf(msgStr, "<?xml");
 				int i2 = global::java.lang.String.instancehelper_indexOf(msgStr, "</change:ChangeDescription>");
 				if (i1 != (- 1) && i2 != (- 1))
 				{
-					ChangeDescription = global::java.lang.String.instancehelper_substring(msgStr, i1, i2 + System.Convert.ToInt32("</change:ChangeDescription>".Length));
+					changeDescription = global::java.lang.String.instancehelper_substring(msgStr, i1, i2 + "</change:ChangeDescription>".Length);
 				}
-				if (ChangeDescription != null)
+				if (changeDescription != null)
 				{
 					i1 = global::java.lang.String.instancehelper_indexOf(msgStr, "<soap:Envelope");
 					i2 = global::java.lang.String.instancehelper_indexOf(msgStr, "</soap:Envelope>");
-					msgStr = global::java.lang.String.instancehelper_substring(msgStr, i1, i2 + System.Convert.ToInt32("</soap:Envelope>".Length));
+					msgStr = global::java.lang.String.instancehelper_substring(msgStr, i1, i2 + "</soap:Envelope>".Length);
 				}
 
 				global::javax.xml.parsers.DocumentBuilderFactory factory = global::javax.xml.parsers.DocumentBuilderFactory.newInstance();
@@ -127,7 +127,7 @@ namespace org.lordanor.core.lib.notification
 					factory.setExpandEntityReferences(false);
 					global::javax.xml.parsers.DocumentBuilder builder = factory.newDocumentBuilder();
 					global::java.io.StringReader reader = new global::java.io.StringReader(msgStr);
-					doc = builder.parse(new global::org.xml.sax.InputSource((global::java.io.Reader) reader));
+					doc = builder.parse(new global::org.xml.sax.InputSource(reader));
 				}
 				catch (global::System.Exception __ex1)
 				{
@@ -159,9 +159,9 @@ namespace org.lordanor.core.lib.notification
 				string user = null;
 				string modelLocation = null;
 				string messageID = null;
-				for (int i_0 = 0; i_0 < nList.getLength(); i_0++)
+				for (int i = 0; i < nList.getLength(); i++)
 				{
-					global::org.w3c.dom.Node node = nList.item(i_0);
+					global::org.w3c.dom.Node node = nList.item(i);
 					if (global::java.lang.String.instancehelper_equals("modelUri", node.getNodeName()))
 					{
 						url_Fragment = node.getTextContent();
@@ -199,9 +199,9 @@ namespace org.lordanor.core.lib.notification
 				{
 					org.lordanor.core.lib.notification.NotificationListenerManager.getNotificationListenerManager(org.lordanor.core.lib.notification.LordaNorTopicListener.repositoryLocation).notify(url_Fragment, "create", user);
 				}
-				else if (global::java.lang.String.instancehelper_contains(method, global::java.lang.CharSequence.Cast("commitChangeModel")) && (messageID != null && (modelLocation != null && ChangeDescription != null)))
+				else if (global::java.lang.String.instancehelper_contains(method, global::java.lang.CharSequence.Cast("commitChangeModel")) && (messageID != null && (modelLocation != null && changeDescription != null)))
 				{
-					org.lordanor.core.lib.notification.NotificationListenerManager.getNotificationListenerManager(org.lordanor.core.lib.notification.LordaNorTopicListener.repositoryLocation).notifyChangeModelNotificationListener(modelLocation, messageID, ChangeDescription);
+					org.lordanor.core.lib.notification.NotificationListenerManager.getNotificationListenerManager(org.lordanor.core.lib.notification.LordaNorTopicListener.repositoryLocation).notifyChangeModelNotificationListener(modelLocation, messageID, changeDescription);
 				}
 			}
 			catch (global::javax.jms.JMSException e)
