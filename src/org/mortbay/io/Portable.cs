@@ -16,7 +16,7 @@ namespace org.mortbay.io
 		[LineNumberTable(new byte[]{159, 172, 107})]
 		public static void arraycopy(byte[] src, int srcOffset, byte[] dst, int dstOffset, int length)
 		{
-			global::IKVM.Runtime.ByteCodeHelper.arraycopy_primitive_1((global::System.Array) src, srcOffset, (global::System.Array) dst, dstOffset, length);
+			global::IKVM.Runtime.ByteCodeHelper.arraycopy_primitive_1(src, srcOffset, dst, dstOffset, length);
 		}
 		
 		[LineNumberTable(new byte[]{159, 184, 159, 20, 129})]
