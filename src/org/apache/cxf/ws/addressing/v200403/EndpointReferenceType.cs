@@ -68,7 +68,7 @@ namespace org.apache.cxf.ws.addressing.v200403
 		[global::IKVM.Attributes.Signature("()Ljava/util/List<Ljava/lang/Object;>;")]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 78, 107, 139 })]
 		public virtual global::java.util.List getAny() {
-			if ((object) any == null)
+			if (any == null)
 			{
 				any = new global::java.util.ArrayList();
 			}

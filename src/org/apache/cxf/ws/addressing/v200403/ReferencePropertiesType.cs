@@ -40,7 +40,7 @@ namespace org.apache.cxf.ws.addressing.v200403
 		[global::IKVM.Attributes.Signature("()Ljava/util/List<Ljava/lang/Object;>;")]
 		public virtual global::java.util.List getAny()
 		{
-			if ((object)any == null)
+			if (any == null)
 			{
 				any = new global::java.util.ArrayList();
 			}

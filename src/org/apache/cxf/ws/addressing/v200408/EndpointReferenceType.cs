@@ -115,7 +115,7 @@ namespace org.apache.cxf.ws.addressing.v200408
 		[global::IKVM.Attributes.Signature("()Ljava/util/List<Ljava/lang/Object;>;")]
 		public virtual global::java.util.List getAny()
 		{
-			if ((object)any == null)
+			if (any == null)
 			{
 				any = new global::java.util.ArrayList();
 			}

@@ -41,7 +41,7 @@ namespace org.apache.cxf.ws.addressing.v200408
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 22, 107, 139 })]
 		public virtual global::java.util.List getAny()
 		{
-			if ((object)any == null)
+			if (any == null)
 			{
 				any = new global::java.util.ArrayList();
 			}
