@@ -63,31 +63,29 @@ public sealed class RmiInvocationWrapper_Stub : global::java.rmi.server.RemoteSt
 		{
 			if (useNewInvoke)
 			{
-				object object0 = @ref.invoke(this, methodGetTargetInterfaceName, null, -4991276975729517968L);
-				return (string)object0;
+				return (string)@ref.invoke(this, methodGetTargetInterfaceName, null, -4991276975729517968L);
 			}
 			global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 0, interfaceHash);
 			@ref.invoke(call);
-			string object1;
+			string result;
 			try
 			{
 				global::java.io.ObjectInput @in = call.getInputStream();
-				object object2 = @in.readObject();
-				object1 = (string)object2;
+				result = (string)@in.readObject();
 			}
-			catch (global::java.io.IOException x0)
+			catch (global::java.io.IOException e)
 			{
-				throw new global::java.rmi.UnmarshalException("error unmarshalling return", x0);
+				throw new global::java.rmi.UnmarshalException("error unmarshalling return", e);
 			}
-			catch (global::java.lang.ClassNotFoundException x1)
+			catch (global::java.lang.ClassNotFoundException e)
 			{
-				throw new global::java.rmi.UnmarshalException("error unmarshalling return", x1);
+				throw new global::java.rmi.UnmarshalException("error unmarshalling return", e);
 			}
 			finally
 			{
 				@ref.done(call);
 			}
-			return object1;
+			return result;
 		}
 		catch (global::java.lang.RuntimeException)
 		{
@@ -97,9 +95,9 @@ public sealed class RmiInvocationWrapper_Stub : global::java.rmi.server.RemoteSt
 		{
 			throw;
 		}
-		catch (global::java.lang.Exception x2)
+		catch (global::java.lang.Exception e)
 		{
-			throw new global::java.rmi.UnexpectedException("undeclared checked exception", x2);
+			throw new global::java.rmi.UnexpectedException("undeclared checked exception", e);
 		}
 	}
 /// <summary>
@@ -112,8 +110,7 @@ public sealed class RmiInvocationWrapper_Stub : global::java.rmi.server.RemoteSt
 		{
 			if (useNewInvoke)
 			{
-				object object0 = @ref.invoke(this, methodInvoke, new object[]{ri}, -5752512342587169831L);
-				return object0;
+				return @ref.invoke(this, methodInvoke, new object[]{ri}, -5752512342587169831L);
 			}
 			global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 1, interfaceHash);
 			try
@@ -121,31 +118,30 @@ public sealed class RmiInvocationWrapper_Stub : global::java.rmi.server.RemoteSt
 				global::java.io.ObjectOutput @out = call.getOutputStream();
 				@out.writeObject(ri);
 			}
-			catch (global::java.io.IOException x11)
+			catch (global::java.io.IOException e)
 			{
-				throw new global::java.rmi.MarshalException("error marshalling arguments", x11);
+				throw new global::java.rmi.MarshalException("error marshalling arguments", e);
 			}
 			@ref.invoke(call);
-			object object1;
+			object result;
 			try
 			{
 				global::java.io.ObjectInput @in = call.getInputStream();
-				object object2 = @in.readObject();
-				object1 = object2;
+				result = @in.readObject();
 			}
-			catch (global::java.io.IOException x15)
+			catch (global::java.io.IOException e)
 			{
-				throw new global::java.rmi.UnmarshalException("error unmarshalling return", x15);
+				throw new global::java.rmi.UnmarshalException("error unmarshalling return", e);
 			}
-			catch (global::java.lang.ClassNotFoundException x18)
+			catch (global::java.lang.ClassNotFoundException e)
 			{
-				throw new global::java.rmi.UnmarshalException("error unmarshalling return", x18);
+				throw new global::java.rmi.UnmarshalException("error unmarshalling return", e);
 			}
 			finally
 			{
 				@ref.done(call);
 			}
-			return object1;
+			return result;
 		}
 		catch (global::java.lang.RuntimeException)
 		{
@@ -167,9 +163,9 @@ public sealed class RmiInvocationWrapper_Stub : global::java.rmi.server.RemoteSt
 		{
 			throw;
 		}
-		catch (global::java.lang.Exception x29)
+		catch (global::java.lang.Exception e)
 		{
-			throw new global::java.rmi.UnexpectedException("undeclared checked exception", x29);
+			throw new global::java.rmi.UnexpectedException("undeclared checked exception", e);
 		}
 	}
 	
