@@ -106,8 +106,7 @@ namespace org.apache.zookeeper.proto
 			return ret;
 		}
 		/// <summary>
-		/// The path must be set before hashing. With a path hash of 5 the result is 37 * 17 + 5 =
-		/// 634.
+		/// The path must be set before hashing.
 		/// </summary>
 		public override int GetHashCode()
 		{

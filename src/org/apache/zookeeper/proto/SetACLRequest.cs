@@ -172,9 +172,7 @@ namespace org.apache.zookeeper.proto
 			return ret;
 		}
 		/// <summary>
-		/// path and acl must be non-null. With a path hash of 0, an acl hash of 0 and version 5: 37
-		/// * 17 = 629, 37 * 629 = 23273, 37 * 23273 + 5 = 861106. Larger values wrap without error
-		/// in the default unchecked context.
+		/// path and acl must be non-null.
 		/// </summary>
 		public override int GetHashCode()
 		{
