@@ -117,14 +117,14 @@ namespace org.apache.zookeeper.proto
 			}
 			return "ERROR";
 		}
-		public virtual void  write(java.io.DataOutput out_Renamed)
+		public virtual void  write(java.io.DataOutput output)
 		{
-			org.apache.jute.BinaryOutputArchive archive = new org.apache.jute.BinaryOutputArchive(out_Renamed);
+			org.apache.jute.BinaryOutputArchive archive = new org.apache.jute.BinaryOutputArchive(output);
 			serialize(archive, "");
 		}
-		public virtual void  readFields(java.io.DataInput in_Renamed)
+		public virtual void  readFields(java.io.DataInput input)
 		{
-			org.apache.jute.BinaryInputArchive archive = new org.apache.jute.BinaryInputArchive(in_Renamed);
+			org.apache.jute.BinaryInputArchive archive = new org.apache.jute.BinaryInputArchive(input);
 			deserialize(archive, "");
 		}
 		/// <summary>
