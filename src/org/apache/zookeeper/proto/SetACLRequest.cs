@@ -117,14 +117,14 @@ namespace org.apache.zookeeper.proto
 			}
 			return "ERROR";
 		}
-		public virtual void  write(java.io.DataOutput out_Renamed)
+		public virtual void  write(java.io.DataOutput output)
 		{
-			org.apache.jute.BinaryOutputArchive archive = new org.apache.jute.BinaryOutputArchive(out_Renamed);
+			org.apache.jute.BinaryOutputArchive archive = new org.apache.jute.BinaryOutputArchive(output);
 			serialize(archive, "");
 		}
-		public virtual void  readFields(java.io.DataInput in_Renamed)
+		public virtual void  readFields(java.io.DataInput input)
 		{
-			org.apache.jute.BinaryInputArchive archive = new org.apache.jute.BinaryInputArchive(in_Renamed);
+			org.apache.jute.BinaryInputArchive archive = new org.apache.jute.BinaryInputArchive(input);
 			deserialize(archive, "");
 		}
 		/// <summary>
@@ -172,9 +172,7 @@ namespace org.apache.zookeeper.proto
 			return ret;
 		}
 		/// <summary>
-		/// path and acl must be non-null. With a path hash of 0, an acl hash of 0 and version 5: 37
-		/// * 17 = 629, 37 * 629 = 23273, 37 * 23273 + 5 = 861106. Larger values wrap without error
-		/// in the default unchecked context.
+		/// path and acl must be non-null.
 		/// </summary>
 		public override int GetHashCode()
 		{
