@@ -11,43 +11,20 @@ namespace org.apache.cxf.ws.addressing.v200403
 		[global::javax.xml.bind.annotation.XmlValueAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlValue;" })]
 		protected internal global::javax.xml.@namespace.QName value;
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		public virtual void setValue(global::javax.xml.@namespace.QName value) {
 			this.value = value;
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		public virtual global::javax.xml.@namespace.QName getValue() {
 			return value;
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 184, 200 })]
 		public AttributedQName() {
             otherAttributes = new global::java.util.HashMap();
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		[global::IKVM.Attributes.Signature("()Ljava/util/Map<Ljavax/xml/namespace/QName;Ljava/lang/String;>;")]
 		public virtual global::java.util.Map getOtherAttributes() {
 			return otherAttributes;

@@ -1,6 +1,5 @@
 using System;
 
-
 namespace org.apache.cxf.ws.addressing.v200403
 {
 	[global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "EndpointReferenceType", "propOrder", new object[] { (byte)91, "address", "referenceProperties", "portType", "serviceName", "any" } })]
@@ -27,43 +26,18 @@ namespace org.apache.cxf.ws.addressing.v200403
 		[global::IKVM.Attributes.Signature("Ljava/util/List<Ljava/lang/Object;>;")]
 		protected internal global::java.util.List any;
 		
-#line default
-#line hidden
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		public virtual void setAddress(global::org.apache.cxf.ws.addressing.v200403.AttributedURI value) {
 			address = value;
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		public virtual void setServiceName(global::org.apache.cxf.ws.addressing.v200403.ServiceNameType value) {
 			serviceName = value;
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		public virtual void setPortType(global::org.apache.cxf.ws.addressing.v200403.AttributedQName value) {
 			portType = value;
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Signature("()Ljava/util/List<Ljava/lang/Object;>;")]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 78, 107, 139 })]
@@ -75,83 +49,33 @@ namespace org.apache.cxf.ws.addressing.v200403
 			return any;
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		[global::IKVM.Attributes.Signature("()Ljava/util/Map<Ljavax/xml/namespace/QName;Ljava/lang/String;>;")]
 		public virtual global::java.util.Map getOtherAttributes() {
 			return otherAttributes;
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		public virtual global::org.apache.cxf.ws.addressing.v200403.AttributedURI getAddress() {
 			return address;
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		public virtual global::org.apache.cxf.ws.addressing.v200403.ServiceNameType getServiceName() {
 			return serviceName;
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		public virtual global::org.apache.cxf.ws.addressing.v200403.AttributedQName getPortType() {
 			return portType;
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 7, 232, 76 })]
 		public EndpointReferenceType() {
             otherAttributes = new global::java.util.HashMap();
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		public virtual global::org.apache.cxf.ws.addressing.v200403.ReferencePropertiesType getReferenceProperties() {
 			return referenceProperties;
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		public virtual void setReferenceProperties(global::org.apache.cxf.ws.addressing.v200403.ReferencePropertiesType value) {
 			referenceProperties = value;
 		}

@@ -4,107 +4,43 @@ namespace org.apache.cxf.ws.addressing.v200403
 	[global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "Relationship", "propOrder", new object[] { (byte)91, "value" } })]
 	public class Relationship : global::System.Object
 	{
-		
-#line default
-#line hidden
 		[global::javax.xml.bind.annotation.XmlAnyAttributeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAnyAttribute;" })]
 		[global::IKVM.Attributes.Signature("Ljava/util/Map<Ljavax/xml/namespace/QName;Ljava/lang/String;>;")]
 		private global::java.util.Map otherAttributes;
 
-#line default
-#line hidden
-
-#line default
-#line hidden
-		
-#line default
-#line hidden
-#line default
-#line hidden
 		[global::javax.xml.bind.annotation.XmlValueAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlValue;" })]
 		[global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "anyURI" })]
 		protected internal string value;
 
-#line default
-#line hidden
-		
-#line default
-#line hidden
-#line default
-#line hidden
 		[global::javax.xml.bind.annotation.XmlAttributeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "RelationshipType" })]
 		protected internal global::javax.xml.@namespace.QName relationshipType;
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		public virtual void setValue(string value) {
 			this.value = value;
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		public virtual void setRelationshipType(global::javax.xml.@namespace.QName value) {
 			relationshipType = value;
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		[global::IKVM.Attributes.Signature("()Ljava/util/Map<Ljavax/xml/namespace/QName;Ljava/lang/String;>;")]
 		public virtual global::java.util.Map getOtherAttributes() {
 			return otherAttributes;
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		public virtual string getValue() {
 			return value;
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		public virtual global::javax.xml.@namespace.QName getRelationshipType() {
 			return relationshipType;
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 187, 232, 71 })]
 		public Relationship() {
             otherAttributes = new global::java.util.HashMap();
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 	}
 }

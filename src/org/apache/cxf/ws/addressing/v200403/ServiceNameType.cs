@@ -16,67 +16,28 @@ namespace org.apache.cxf.ws.addressing.v200403
 		[global::javax.xml.bind.annotation.XmlAttributeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "PortName" })]
 		protected internal string portName;
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		public virtual void setValue(global::javax.xml.@namespace.QName value) {
 			this.value = value;
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		public virtual global::javax.xml.@namespace.QName getValue() {
 			return value;
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 189, 232, 72 })]
 		public ServiceNameType() {
             otherAttributes = new global::java.util.HashMap();
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		public virtual string getPortName() {
 			return portName;
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		public virtual void setPortName(string value) {
 			portName = value;
 		}
 		
-#line default
-#line hidden
-		
-#line default
-#line hidden
-		
-#line default
-#line hidden
 		[global::IKVM.Attributes.Signature("()Ljava/util/Map<Ljavax/xml/namespace/QName;Ljava/lang/String;>;")]
 		public virtual global::java.util.Map getOtherAttributes() {
 			return otherAttributes;
