@@ -88,15 +88,15 @@ namespace org.lordanor.core.lib {
         long ping(PingType type, org.lordanor.dosgi.repository.descriptor.Session session);
         [System.Serializable]
         [IKVM.Attributes.SourceFileAttribute("IRepositoryHelper.java")]
-        [IKVM.Attributes.InnerClassAttribute((string)null, (IKVM.Attributes.Modifiers)16409)]
-        [IKVM.Attributes.ModifiersAttribute((IKVM.Attributes.Modifiers)16433)]
+        [IKVM.Attributes.InnerClassAttribute((string)null, IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Enum)]
+        [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Super | IKVM.Attributes.Modifiers.Enum)]
         [IKVM.Attributes.SignatureAttribute("Ljava/lang/Enum<Lorg/lordanor/core/lib/IRepositoryHelper$PingType;>;")]
         public sealed class PingType : java.lang.Enum {
-            [IKVM.Attributes.ModifiersAttribute((IKVM.Attributes.Modifiers)16409)]
+            [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Enum)]
             public static PingType WSDL_REQUEST;
-            [IKVM.Attributes.ModifiersAttribute((IKVM.Attributes.Modifiers)16409)]
+            [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Enum)]
             public static PingType SERVICE_REQUEST;
-            [IKVM.Attributes.ModifiersAttribute((IKVM.Attributes.Modifiers)4122)]
+            [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Private | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Synthetic)]
             private static PingType[] allValues;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [System.Runtime.CompilerServices.SpecialName]
